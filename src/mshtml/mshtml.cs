@@ -24,6 +24,20 @@ namespace mshtml
         new IEnumerator GetEnumerator();
     }
 
+    [Guid("332C4426-26CB-11D0-B483-00C04FD90119")]
+    [TypeIdentifier]
+    [ComImport]
+    public interface IHTMLFramesCollection2
+    {
+    }
+
+    [Guid("332C4425-26CB-11D0-B483-00C04FD90119")]
+    [TypeIdentifier]
+    [ComImport]
+    public interface IHTMLDocument2
+    {
+    }
+
     [Guid("332C4427-26CB-11D0-B483-00C04FD90119")]
     [DefaultMember("item")]
     [TypeIdentifier]
