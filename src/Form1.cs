@@ -21,7 +21,7 @@ namespace QLCWinner
         public DateTime EndDate;
         /// <summary>
         /// biaoti and neirong start as empty strings. The other strings here stay null until they
-        /// are assigned, and datapath is assigned in the constructor.
+        /// are assigned, and datapath and path are assigned in the constructor.
         /// </summary>
         public string version, biaoti = "", neirong = "", path, xmluri = "http://update.example/my/qlcxhq/down.xml", datapath, gonggao;
 
@@ -451,6 +451,7 @@ namespace QLCWinner
             // working directory, so it stays the same wherever the program is launched from. Code
             // that opens the draw database must run after this line, or it will see a null path.
             datapath = Application.StartupPath + "\\data\\七乐彩选号器数据.mdb";
+            path = datapath;
         }
 
         /// <summary>
@@ -477,6 +478,98 @@ namespace QLCWinner
             JBZST(count);
             // Close is reached only if the parse and JBZST both return normally.
             loading.Close();
+        }
+
+        /// <summary>
+        /// 条件规律的说明：[规律] 的条件列名对应的说明文字，与“规律名称筛选”给列标题设置的提示文字相同。
+        /// </summary>
+        private Dictionary<string, string> guilvshuoming = new Dictionary<string, string>
+        {
+            { "12红", "显示本期开奖号码在“12红”中出现的相同号码个数，12红是一个数组:\r\n 1, 10, 11, 12, 14, 15, 18, 19, 24, 25, 27, 29" },
+            { "质数", "显示本期开奖号码中包含的质数个数" },
+            { "和值", "显示本期开奖号码中包含的“和值”个数，和值具体算法：\r\n第1步，将六个红球加起来算出其总数和 \r\n第2步，用总数和值依次减去每个红球，除以每个红球，所得的商的个位数，然后取同尾数，作为下期选择的奖号范围。" },
+            { "外圈", "显示本期开奖号码在“外圈”中出现的相同号码个数，类似于12红。外圈是一个数组:\r\n 1, 5, 9, 13, 17, 21, 25, 29" },
+            { "同尾", "显示本期开奖号码中红球尾数相同的号码个数：如：开奖号码：1 5 10 11 21 23 24 27 则同尾号为3，分别是：1和11，1和21，11和21共计3组" },
+            { "红杀", "显示本期开奖号码在“红杀”中出现的相同个数，具体算法由于不好理解，因此不做更多解释。程序已经自动算出每期的“红杀”，彩民朋友只需要会用即可。" },
+            { "蓝杀", "显示本期开奖号码在“蓝杀”中出现的相同个数，具体算法由于不好理解，因此不做更多解释。程序已经自动算出每期的“蓝杀”，彩民朋友只需要会用即可。" },
+            { "总数和", "显示开奖号码中6个红球的总数和" },
+            { "前5期数", "显示本期开奖号码在前5期开奖号码中所有已出红球中出现的相同号码个数，如：本期号为2012008，则前5期分别指：2012007,2012006,2012005,2012004,2012003" },
+            { "前5同期数", "显示本期开奖号码在前5同期号开奖号码中所有已出红球中出现的相同号码个数，如：本期号为2012008，则前5同期分别指：2111008,2010008,2009008,2007008,2006008" },
+            { "最大相同数", "显示本期开奖号码与历史数据中每组开奖号码对比后，出现的最多相同个数。" },
+            { "合值杀6号", "显示本期开奖号码在“合值杀6号”中出现的相同个数，具体算法由于不好理解，因此不做更多解释。程序已经自动算出每期的“合值杀6号”，彩民朋友只需要会用即可。" },
+            { "相同日期数", "显示本期开奖号码在历史相同日期开奖号码中所有已出红球中出现的相同号码个数，如本期号码为2012008，开奖日期：2012-1-17，则历史相同日期分别指：2011-1-17,2010-1-17等。" },
+            { "同出号次数最大", "显示本期开奖号码中红球“同出号次数最大”次数。具体算法由于不好理解，因此不做更多解释，程序已经在“条件选号”功能中自动计算了该值，彩民朋友只需要会用即可。" },
+            { "同出号次数最小", "显示本期开奖号码中红球”同出号次数最小”次数。具体算法由于不好理解，因此不做更多解释，程序已经在“条件选号”功能中自动计算了该值，彩民朋友只需要会用即可。" },
+            { "四组号", "显示本期开奖号码在四组号中分别出现的相同号码次数，四组号是四个数组，分别是:\r\n 1):2, 3, 4, 6, 7, 9, 10, 11, 13, 14, 15, 16, 17, 19, 20, 21, 23, 25, 26, 27, 28  \r\n 2):1, 2, 4, 5, 7, 8, 9, 10, 12, 14, 15, 17, 18, 19, 20, 22, 24, 26, 27, 28, 29, 30 \r\n 3):1, 3, 4, 5, 6, 8, 10, 11, 12, 13, 15, 16, 18, 20, 21, 22, 23, 24, 25, 28, 29, 30\r\n 4):1, 2, 3, 5, 6, 7, 9, 11, 12, 13, 14, 16, 17, 18, 19, 21, 23, 24, 25, 26, 27, 30" },
+            { "偶奇比", "显示开奖号码中偶数号码个数与奇数号码个数的比值，如全偶：80，全奇：8" },
+            { "区间比", "显示本期开奖号码在三个区间中分别出现的相同号码个数比值，三个区间分别是：\r\n（区间1：）1,2,3,4,5,6,7,8,9,10\r\n(区间2):11,12,13,14,15,16,17,18,19,20\r\n(区间3):21,2223,24,25,26,27,28,29,30" },
+        };
+
+        /// <summary>
+        /// 加载：读入全部期号（从早到晚），并在出球规律中显示 [规律]。
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            ReadAllRed readallred = new ReadAllRed();
+            IssueNoList = readallred.GetRedAllNo(path, "select [期号] from [QLC] order by [期号] asc");
+            GuiLv gl = new GuiLv();
+            gl.path = path;
+            // 列的顺序是 编号, 时间, 期号, 号码, 然后是各规律，display_dgv_CellDoubleClick 依此判断
+            display_dgv.DataSource = gl.SelectGuiLv();
+            foreach (DataGridViewColumn column in display_dgv.Columns)
+            {
+                if (guilvshuoming.ContainsKey(column.Name))
+                    column.ToolTipText = guilvshuoming[column.Name];
+            }
+        }
+
+        /// <summary>
+        /// 数据更新
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void 数据更新ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            HuoDeShuJu huodeshuju = new HuoDeShuJu();
+            huodeshuju.ShowDialog();
+        }
+
+        private void 自动更新ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            数据更新ToolStripMenuItem_Click(sender, e);
+        }
+
+        /// <summary>
+        /// 我的用户
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void 我的用户ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MyCustomer mycustomer = new MyCustomer();
+            mycustomer.UserName = UserName;
+            mycustomer.Pwd = Pwd;
+            mycustomer.MyQQ = MyQQ;
+            mycustomer.ShowDialog();
+        }
+
+        /// <summary>
+        /// 条件说明：每个条件的F1按钮，按钮的Tag是该条件在 [规律] 中的列名。
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void f1_btn_Click(object sender, EventArgs e)
+        {
+            string guilvming = ((Button)sender).Tag.ToString();
+            ShuoMing shuoming = new ShuoMing();
+            shuoming.sm_rtb.Text = guilvming + "：\n" + guilvshuoming[guilvming];
+            GuiLv gl = new GuiLv();
+            gl.path = path;
+            // 列名来自按钮的Tag，不来自输入
+            shuoming.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv("select [" + guilvming + "] as [规律值],count(*) as [出现次数] from [规律] group by [" + guilvming + "] order by [" + guilvming + "] asc");
+            shuoming.ShowDialog();
         }
     }
 }
