@@ -21,6 +21,7 @@ namespace QLCWinner
             this.chart_dgv.Rows.Clear();
             this.chart_dgv.Columns.Clear();
             this.chart_dgv.Columns.Add("期号", "期号");
+            this.chart_dgv.Columns[0].Width = 60;
             for (int n = 1; n < 31; n++)
             {
                 this.chart_dgv.Columns.Add(n.ToString(), n.ToString());

@@ -47,6 +47,8 @@ namespace QLCWinner.Tests
             timer.Start();
             Form1 form = new Form1();
             timer.Dispose();
+            // Application.StartupPath is the test host's folder here, not the program's.
+            form.path = DataFileTests.DataPath;
             return form;
         }
 
@@ -96,7 +98,7 @@ namespace QLCWinner.Tests
             Form1 form = NewForm1();
             form.JBZST(30);
             MethodInfo click = typeof(Form1).GetMethod("chart_dgv_CellClick", BindingFlags.NonPublic | BindingFlags.Instance);
-            foreach (var c in new[] { new { fanwei = "", number = 7 }, new { fanwei = "40", number = 19 } })
+            foreach (var c in new[] { new { fanwei = "", number = 7 }, new { fanwei = "40", number = 19 }, new { fanwei = "500", number = 2 } })
             {
                 Field<ToolStripTextBox>(form, "fanwei_tstb").Text = c.fanwei;
                 click.Invoke(form, new object[] { null, new DataGridViewCellEventArgs(c.number, 3) });
