@@ -348,6 +348,7 @@ namespace QLCWinner
                 {
                     gonggaoindex = 0;
                 }
+                gongao_lab.Text = gonggao.Substring(gonggaoindex);
             }
         }
         private void timer2_Tick(object sender, EventArgs e)
