@@ -437,8 +437,8 @@ namespace QLCWinner
             // 
             // 基本走趋图ToolStripMenuItem
             // 
-            this.基本走趋图ToolStripMenuItem.Text = "基本走势图";
             this.基本走趋图ToolStripMenuItem.Name = "基本走趋图ToolStripMenuItem";
+            this.基本走趋图ToolStripMenuItem.Text = "基本走势图";
             this.基本走趋图ToolStripMenuItem.Click += new System.EventHandler(this.基本走趋图ToolStripMenuItem_Click);
             // 
             // 规律展示ToolStripMenuItem
@@ -448,42 +448,42 @@ namespace QLCWinner
             this.规律准确率ToolStripMenuItem,
             this.条件准确率ToolStripMenuItem,
             this.软件准确率ToolStripMenuItem});
-            this.规律展示ToolStripMenuItem.Text = "规律展示";
             this.规律展示ToolStripMenuItem.Name = "规律展示ToolStripMenuItem";
+            this.规律展示ToolStripMenuItem.Text = "规律展示";
             // 
             // 规律缩水ToolStripMenuItem
             // 
-            this.规律缩水ToolStripMenuItem.Text = "规律缩水";
             this.规律缩水ToolStripMenuItem.Name = "规律缩水ToolStripMenuItem";
+            this.规律缩水ToolStripMenuItem.Text = "规律缩水";
             this.规律缩水ToolStripMenuItem.Click += new System.EventHandler(this.规律缩水ToolStripMenuItem_Click);
             // 
             // 规律准确率ToolStripMenuItem
             // 
-            this.规律准确率ToolStripMenuItem.Text = "规律准确率";
             this.规律准确率ToolStripMenuItem.Name = "规律准确率ToolStripMenuItem";
+            this.规律准确率ToolStripMenuItem.Text = "规律准确率";
             this.规律准确率ToolStripMenuItem.Click += new System.EventHandler(this.规律准确率ToolStripMenuItem_Click);
             // 
             // 条件准确率ToolStripMenuItem
             // 
-            this.条件准确率ToolStripMenuItem.Text = "条件准确率";
             this.条件准确率ToolStripMenuItem.Name = "条件准确率ToolStripMenuItem";
+            this.条件准确率ToolStripMenuItem.Text = "条件准确率";
             this.条件准确率ToolStripMenuItem.Click += new System.EventHandler(this.条件准确率ToolStripMenuItem_Click);
             // 
             // 软件准确率ToolStripMenuItem
             // 
-            this.软件准确率ToolStripMenuItem.Text = "软件准确率";
             this.软件准确率ToolStripMenuItem.Name = "软件准确率ToolStripMenuItem";
+            this.软件准确率ToolStripMenuItem.Text = "软件准确率";
             this.软件准确率ToolStripMenuItem.Click += new System.EventHandler(this.软件准确率ToolStripMenuItem_Click);
             // 
             // 胆码模式ToolStripMenuItem
             // 
-            this.胆码模式ToolStripMenuItem.Text = "胆码模式";
             this.胆码模式ToolStripMenuItem.Name = "胆码模式ToolStripMenuItem";
+            this.胆码模式ToolStripMenuItem.Text = "胆码模式";
             // 
             // 曲线图模式ToolStripMenuItem
             // 
-            this.曲线图模式ToolStripMenuItem.Text = "曲线图模式";
             this.曲线图模式ToolStripMenuItem.Name = "曲线图模式ToolStripMenuItem";
+            this.曲线图模式ToolStripMenuItem.Text = "曲线图模式";
             this.曲线图模式ToolStripMenuItem.Click += new System.EventHandler(this.曲线图模式ToolStripMenuItem_Click);
             // 
             // 号码选择ToolStripMenuItem
@@ -491,18 +491,18 @@ namespace QLCWinner
             this.号码选择ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.自定义号码ToolStripMenuItem,
             this.推荐5注ToolStripMenuItem});
-            this.号码选择ToolStripMenuItem.Text = "号码选择";
             this.号码选择ToolStripMenuItem.Name = "号码选择ToolStripMenuItem";
+            this.号码选择ToolStripMenuItem.Text = "号码选择";
             // 
             // 自定义号码ToolStripMenuItem
             // 
-            this.自定义号码ToolStripMenuItem.Text = "自定义号码";
             this.自定义号码ToolStripMenuItem.Name = "自定义号码ToolStripMenuItem";
+            this.自定义号码ToolStripMenuItem.Text = "自定义号码";
             // 
             // 推荐5注ToolStripMenuItem
             // 
-            this.推荐5注ToolStripMenuItem.Text = "推荐5注";
             this.推荐5注ToolStripMenuItem.Name = "推荐5注ToolStripMenuItem";
+            this.推荐5注ToolStripMenuItem.Text = "推荐5注";
             // 
             // 个人信息ToolStripMenuItem
             // 
@@ -510,29 +510,29 @@ namespace QLCWinner
             this.我的账户ToolStripMenuItem,
             this.修改密码ToolStripMenuItem,
             this.我的用户ToolStripMenuItem});
-            this.个人信息ToolStripMenuItem.Text = "个人信息";
             this.个人信息ToolStripMenuItem.Name = "个人信息ToolStripMenuItem";
+            this.个人信息ToolStripMenuItem.Text = "个人信息";
             // 
             // 我的账户ToolStripMenuItem
             // 
-            this.我的账户ToolStripMenuItem.Text = "我的账户";
             this.我的账户ToolStripMenuItem.Name = "我的账户ToolStripMenuItem";
+            this.我的账户ToolStripMenuItem.Text = "我的账户";
             // 
             // 修改密码ToolStripMenuItem
             // 
-            this.修改密码ToolStripMenuItem.Text = "修改密码";
             this.修改密码ToolStripMenuItem.Name = "修改密码ToolStripMenuItem";
+            this.修改密码ToolStripMenuItem.Text = "修改密码";
             // 
             // 我的用户ToolStripMenuItem
             // 
-            this.我的用户ToolStripMenuItem.Text = "我的用户";
             this.我的用户ToolStripMenuItem.Name = "我的用户ToolStripMenuItem";
+            this.我的用户ToolStripMenuItem.Text = "我的用户";
             this.我的用户ToolStripMenuItem.Click += new System.EventHandler(this.我的用户ToolStripMenuItem_Click);
             // 
             // 数据更新ToolStripMenuItem
             // 
-            this.数据更新ToolStripMenuItem.Text = "数据更新";
             this.数据更新ToolStripMenuItem.Name = "数据更新ToolStripMenuItem";
+            this.数据更新ToolStripMenuItem.Text = "数据更新";
             this.数据更新ToolStripMenuItem.Click += new System.EventHandler(this.数据更新ToolStripMenuItem_Click);
             // 
             // 帮助ToolStripMenuItem
@@ -545,48 +545,48 @@ namespace QLCWinner
             this.访问官方博客ToolStripMenuItem,
             this.web版ToolStripMenuItem,
             this.购彩平台ToolStripMenuItem});
-            this.帮助ToolStripMenuItem.Text = "帮助";
             this.帮助ToolStripMenuItem.Name = "帮助ToolStripMenuItem";
+            this.帮助ToolStripMenuItem.Text = "帮助";
             // 
             // 自动更新ToolStripMenuItem
             // 
-            this.自动更新ToolStripMenuItem.Text = "自动更新";
             this.自动更新ToolStripMenuItem.Name = "自动更新ToolStripMenuItem";
+            this.自动更新ToolStripMenuItem.Text = "自动更新";
             this.自动更新ToolStripMenuItem.Click += new System.EventHandler(this.自动更新ToolStripMenuItem_Click);
             // 
             // 软件升级ToolStripMenuItem
             // 
-            this.软件升级ToolStripMenuItem.Text = "软件升级";
             this.软件升级ToolStripMenuItem.Name = "软件升级ToolStripMenuItem";
+            this.软件升级ToolStripMenuItem.Text = "软件升级";
             this.软件升级ToolStripMenuItem.Click += new System.EventHandler(this.软件升级ToolStripMenuItem_Click);
             // 
             // toolStripMenuItem1
             // 
-            this.toolStripMenuItem1.Text = "检查升级";
             this.toolStripMenuItem1.Name = "toolStripMenuItem1";
+            this.toolStripMenuItem1.Text = "检查升级";
             this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
             // 
             // 注意事项ToolStripMenuItem
             // 
-            this.注意事项ToolStripMenuItem.Text = "注意事项";
             this.注意事项ToolStripMenuItem.Name = "注意事项ToolStripMenuItem";
+            this.注意事项ToolStripMenuItem.Text = "注意事项";
             this.注意事项ToolStripMenuItem.Click += new System.EventHandler(this.注意事项ToolStripMenuItem_Click);
             // 
             // 访问官方博客ToolStripMenuItem
             // 
-            this.访问官方博客ToolStripMenuItem.Text = "访问官方博客";
             this.访问官方博客ToolStripMenuItem.Name = "访问官方博客ToolStripMenuItem";
+            this.访问官方博客ToolStripMenuItem.Text = "访问官方博客";
             this.访问官方博客ToolStripMenuItem.Click += new System.EventHandler(this.访问官方博客ToolStripMenuItem_Click);
             // 
             // web版ToolStripMenuItem
             // 
-            this.web版ToolStripMenuItem.Text = "web版";
             this.web版ToolStripMenuItem.Name = "web版ToolStripMenuItem";
+            this.web版ToolStripMenuItem.Text = "web版";
             // 
             // 购彩平台ToolStripMenuItem
             // 
-            this.购彩平台ToolStripMenuItem.Text = "购彩平台";
             this.购彩平台ToolStripMenuItem.Name = "购彩平台ToolStripMenuItem";
+            this.购彩平台ToolStripMenuItem.Text = "购彩平台";
             // 
             // statusStrip1
             // 
@@ -599,8 +599,8 @@ namespace QLCWinner
             // 
             // xianshi_tssl
             // 
-            this.xianshi_tssl.Text = "就绪";
             this.xianshi_tssl.Name = "xianshi_tssl";
+            this.xianshi_tssl.Text = "就绪";
             // 
             // xianshi1_tssl
             // 
@@ -608,13 +608,13 @@ namespace QLCWinner
             // 
             // zc_tssl
             // 
-            this.zc_tssl.Text = "未注册用户";
             this.zc_tssl.Name = "zc_tssl";
+            this.zc_tssl.Text = "未注册用户";
             // 
             // goucaipingtai_tssl
             // 
-            this.goucaipingtai_tssl.Text = "购彩平台";
             this.goucaipingtai_tssl.Name = "goucaipingtai_tssl";
+            this.goucaipingtai_tssl.Text = "购彩平台";
             // 
             // main_tc
             // 
@@ -637,17 +637,17 @@ namespace QLCWinner
             this.jbzst_tp.Controls.Add(this.hqchjg_dgv);
             this.jbzst_tp.Controls.Add(this.toolStrip2);
             this.jbzst_tp.Controls.Add(this.groupBox1);
-            this.jbzst_tp.Text = "基本走势图";
             this.jbzst_tp.Name = "jbzst_tp";
+            this.jbzst_tp.Text = "基本走势图";
             // 
             // chart_dgv
             // 
             this.chart_dgv.AllowUserToAddRows = false;
             this.chart_dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.chart_dgv.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chart_dgv.Name = "chart_dgv";
             this.chart_dgv.ReadOnly = true;
             this.chart_dgv.RowHeadersVisible = false;
-            this.chart_dgv.Name = "chart_dgv";
             this.chart_dgv.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.chart_dgv_CellClick);
             // 
             // hqxqchtj_dgv
@@ -655,10 +655,10 @@ namespace QLCWinner
             this.hqxqchtj_dgv.AllowUserToAddRows = false;
             this.hqxqchtj_dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.hqxqchtj_dgv.Dock = System.Windows.Forms.DockStyle.Right;
+            this.hqxqchtj_dgv.Name = "hqxqchtj_dgv";
             this.hqxqchtj_dgv.ReadOnly = true;
             this.hqxqchtj_dgv.RowHeadersVisible = false;
             this.hqxqchtj_dgv.Size = new System.Drawing.Size(150, 300);
-            this.hqxqchtj_dgv.Name = "hqxqchtj_dgv";
             this.hqxqchtj_dgv.MouseHover += new System.EventHandler(this.hqxqchtj_dgv_MouseHover);
             // 
             // sim_dgv
@@ -666,10 +666,10 @@ namespace QLCWinner
             this.sim_dgv.AllowUserToAddRows = false;
             this.sim_dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.sim_dgv.Dock = System.Windows.Forms.DockStyle.Right;
+            this.sim_dgv.Name = "sim_dgv";
             this.sim_dgv.ReadOnly = true;
             this.sim_dgv.RowHeadersVisible = false;
             this.sim_dgv.Size = new System.Drawing.Size(150, 300);
-            this.sim_dgv.Name = "sim_dgv";
             this.sim_dgv.MouseHover += new System.EventHandler(this.sim_dgv_MouseHover);
             // 
             // hqchjg_dgv
@@ -677,10 +677,10 @@ namespace QLCWinner
             this.hqchjg_dgv.AllowUserToAddRows = false;
             this.hqchjg_dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.hqchjg_dgv.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.hqchjg_dgv.Name = "hqchjg_dgv";
             this.hqchjg_dgv.ReadOnly = true;
             this.hqchjg_dgv.RowHeadersVisible = false;
             this.hqchjg_dgv.Size = new System.Drawing.Size(300, 70);
-            this.hqchjg_dgv.Name = "hqchjg_dgv";
             this.hqchjg_dgv.MouseHover += new System.EventHandler(this.hqchjg_dgv_MouseHover);
             // 
             // toolStrip2
@@ -693,18 +693,18 @@ namespace QLCWinner
             // 
             // toolStripLabel15
             // 
-            this.toolStripLabel15.Text = "统计期数:";
             this.toolStripLabel15.Name = "toolStripLabel15";
+            this.toolStripLabel15.Text = "统计期数:";
             // 
             // fanwei_tstb
             // 
-            this.fanwei_tstb.Text = "100";
             this.fanwei_tstb.Name = "fanwei_tstb";
+            this.fanwei_tstb.Text = "100";
             // 
             // toolStripLabel16
             // 
-            this.toolStripLabel16.Text = "单击走势图中的号码，下方和右侧显示该号码的统计";
             this.toolStripLabel16.Name = "toolStripLabel16";
+            this.toolStripLabel16.Text = "单击走势图中的号码，下方和右侧显示该号码的统计";
             // 
             // groupBox1
             // 
@@ -713,54 +713,54 @@ namespace QLCWinner
             this.groupBox1.Controls.Add(this.jbzstRefresh_btn);
             this.groupBox1.Controls.Add(this.haomatongji_btn);
             this.groupBox1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(200, 48);
             this.groupBox1.Text = "基本走势图";
-            this.groupBox1.Name = "groupBox1";
             // 
             // label1
             // 
             this.label1.AutoSize = true;
             this.label1.Location = new System.Drawing.Point(8, 20);
-            this.label1.Text = "期数:";
             this.label1.Name = "label1";
+            this.label1.Text = "期数:";
             // 
             // jbzstzj_tb
             // 
             this.jbzstzj_tb.Location = new System.Drawing.Point(47, 16);
+            this.jbzstzj_tb.Name = "jbzstzj_tb";
             this.jbzstzj_tb.Size = new System.Drawing.Size(60, 21);
             this.jbzstzj_tb.Text = "30";
-            this.jbzstzj_tb.Name = "jbzstzj_tb";
             // 
             // jbzstRefresh_btn
             // 
             this.jbzstRefresh_btn.Location = new System.Drawing.Point(113, 16);
+            this.jbzstRefresh_btn.Name = "jbzstRefresh_btn";
             this.jbzstRefresh_btn.Size = new System.Drawing.Size(75, 23);
             this.jbzstRefresh_btn.Text = "刷新";
-            this.jbzstRefresh_btn.Name = "jbzstRefresh_btn";
             this.jbzstRefresh_btn.Click += new System.EventHandler(this.jbzstRefresh_btn_Click);
             // 
             // haomatongji_btn
             // 
             this.haomatongji_btn.Location = new System.Drawing.Point(194, 16);
+            this.haomatongji_btn.Name = "haomatongji_btn";
             this.haomatongji_btn.Size = new System.Drawing.Size(75, 23);
             this.haomatongji_btn.Text = "号码统计";
-            this.haomatongji_btn.Name = "haomatongji_btn";
             this.haomatongji_btn.Click += new System.EventHandler(this.haomatongji_btn_Click);
             // 
             // hqchgl_tp
             // 
             this.hqchgl_tp.Controls.Add(this.display_dgv);
             this.hqchgl_tp.Controls.Add(this.toolStrip1);
-            this.hqchgl_tp.Text = "出球规律";
             this.hqchgl_tp.Name = "hqchgl_tp";
+            this.hqchgl_tp.Text = "出球规律";
             // 
             // display_dgv
             // 
             this.display_dgv.AllowUserToAddRows = false;
             this.display_dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.display_dgv.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.display_dgv.ReadOnly = true;
             this.display_dgv.Name = "display_dgv";
+            this.display_dgv.ReadOnly = true;
             this.display_dgv.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.display_dgv_CellDoubleClick);
             // 
             // toolStrip1
@@ -774,38 +774,38 @@ namespace QLCWinner
             // glmcsx_tsb
             // 
             this.glmcsx_tsb.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.glmcsx_tsb.Text = "规律名称筛选";
             this.glmcsx_tsb.Name = "glmcsx_tsb";
+            this.glmcsx_tsb.Text = "规律名称筛选";
             this.glmcsx_tsb.Click += new System.EventHandler(this.glmcsx_tsb_Click);
             // 
             // glmcsx2_tsb
             // 
             this.glmcsx2_tsb.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.glmcsx2_tsb.Text = "自定义规律显示";
             this.glmcsx2_tsb.Name = "glmcsx2_tsb";
+            this.glmcsx2_tsb.Text = "自定义规律显示";
             this.glmcsx2_tsb.Click += new System.EventHandler(this.glmcsx2_tsb_Click);
             // 
             // gdyc_tsbtn
             // 
             this.gdyc_tsbtn.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.gdyc_tsbtn.Text = "公共预测";
             this.gdyc_tsbtn.Name = "gdyc_tsbtn";
+            this.gdyc_tsbtn.Text = "公共预测";
             this.gdyc_tsbtn.Click += new System.EventHandler(this.gdyc_tsbtn_Click);
             // 
             // dmms_tp
             // 
             this.dmms_tp.Controls.Add(this.danma_dgv);
             this.dmms_tp.Controls.Add(this.flowLayoutPanel1);
-            this.dmms_tp.Text = "胆码模式";
             this.dmms_tp.Name = "dmms_tp";
+            this.dmms_tp.Text = "胆码模式";
             // 
             // danma_dgv
             // 
             this.danma_dgv.AllowUserToAddRows = false;
             this.danma_dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.danma_dgv.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.danma_dgv.ReadOnly = true;
             this.danma_dgv.Name = "danma_dgv";
+            this.danma_dgv.ReadOnly = true;
             // 
             // flowLayoutPanel1
             // 
@@ -822,23 +822,16 @@ namespace QLCWinner
             // 
             this.label32.AutoSize = true;
             this.label32.Margin = new System.Windows.Forms.Padding(3, 20, 0, 0);
-            this.label32.Text = "期数:";
             this.label32.Name = "label32";
+            this.label32.Text = "期数:";
             // 
             // danmaqishu_cb
             // 
-            this.danmaqishu_cb.Items.AddRange(new object[] {
-            "所有",
-            "10",
-            "20",
-            "30",
-            "50",
-            "100",
-            "200"});
+            this.danmaqishu_cb.Items.AddRange(new object[] {"所有", "10", "20", "30", "50", "100", "200"});
             this.danmaqishu_cb.Margin = new System.Windows.Forms.Padding(3, 16, 3, 3);
+            this.danmaqishu_cb.Name = "danmaqishu_cb";
             this.danmaqishu_cb.Size = new System.Drawing.Size(60, 20);
             this.danmaqishu_cb.Text = "所有";
-            this.danmaqishu_cb.Name = "danmaqishu_cb";
             // 
             // groupBox3
             // 
@@ -846,38 +839,38 @@ namespace QLCWinner
             this.groupBox3.Controls.Add(this.four_rb);
             this.groupBox3.Controls.Add(this.five_rb);
             this.groupBox3.Controls.Add(this.start_btn);
-            this.groupBox3.Size = new System.Drawing.Size(290, 48);
-            this.groupBox3.Text = "胆码组合";
             this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(340, 48);
+            this.groupBox3.Text = "胆码组合";
             // 
             // three_rb
             // 
-            this.three_rb.AutoSize = true;
             this.three_rb.Checked = true;
-            this.three_rb.Location = new System.Drawing.Point(8, 20);
-            this.three_rb.Text = "5个号码";
+            this.three_rb.Location = new System.Drawing.Point(8, 18);
             this.three_rb.Name = "three_rb";
+            this.three_rb.Size = new System.Drawing.Size(86, 22);
+            this.three_rb.Text = "5个号码";
             // 
             // four_rb
             // 
-            this.four_rb.AutoSize = true;
-            this.four_rb.Location = new System.Drawing.Point(80, 20);
-            this.four_rb.Text = "6个号码";
+            this.four_rb.Location = new System.Drawing.Point(100, 18);
             this.four_rb.Name = "four_rb";
+            this.four_rb.Size = new System.Drawing.Size(86, 22);
+            this.four_rb.Text = "6个号码";
             // 
             // five_rb
             // 
-            this.five_rb.AutoSize = true;
-            this.five_rb.Location = new System.Drawing.Point(152, 20);
-            this.five_rb.Text = "7个号码";
+            this.five_rb.Location = new System.Drawing.Point(192, 18);
             this.five_rb.Name = "five_rb";
+            this.five_rb.Size = new System.Drawing.Size(86, 22);
+            this.five_rb.Text = "7个号码";
             // 
             // start_btn
             // 
-            this.start_btn.Location = new System.Drawing.Point(226, 16);
+            this.start_btn.Location = new System.Drawing.Point(280, 16);
+            this.start_btn.Name = "start_btn";
             this.start_btn.Size = new System.Drawing.Size(56, 23);
             this.start_btn.Text = "开始";
-            this.start_btn.Name = "start_btn";
             this.start_btn.Click += new System.EventHandler(this.start_btn_Click);
             // 
             // groupBox2
@@ -885,29 +878,29 @@ namespace QLCWinner
             this.groupBox2.Controls.Add(this.label2);
             this.groupBox2.Controls.Add(this.bilecode_txt);
             this.groupBox2.Controls.Add(this.mystart_btn);
+            this.groupBox2.Name = "groupBox2";
             this.groupBox2.Size = new System.Drawing.Size(300, 48);
             this.groupBox2.Text = "胆码出现期号";
-            this.groupBox2.Name = "groupBox2";
             // 
             // label2
             // 
             this.label2.AutoSize = true;
             this.label2.Location = new System.Drawing.Point(8, 20);
-            this.label2.Text = "胆码:";
             this.label2.Name = "label2";
+            this.label2.Text = "胆码:";
             // 
             // bilecode_txt
             // 
             this.bilecode_txt.Location = new System.Drawing.Point(47, 16);
-            this.bilecode_txt.Size = new System.Drawing.Size(170, 21);
             this.bilecode_txt.Name = "bilecode_txt";
+            this.bilecode_txt.Size = new System.Drawing.Size(170, 21);
             // 
             // mystart_btn
             // 
             this.mystart_btn.Location = new System.Drawing.Point(223, 16);
+            this.mystart_btn.Name = "mystart_btn";
             this.mystart_btn.Size = new System.Drawing.Size(56, 23);
             this.mystart_btn.Text = "查询";
-            this.mystart_btn.Name = "mystart_btn";
             this.mystart_btn.Click += new System.EventHandler(this.mystart_btn_Click);
             this.mystart_btn.MouseEnter += new System.EventHandler(this.mystart_btn_MouseEnter);
             // 
@@ -916,29 +909,29 @@ namespace QLCWinner
             this.groupBox8.Controls.Add(this.label27);
             this.groupBox8.Controls.Add(this.bilecode2_txt);
             this.groupBox8.Controls.Add(this.mystart2_btn);
+            this.groupBox8.Name = "groupBox8";
             this.groupBox8.Size = new System.Drawing.Size(300, 48);
             this.groupBox8.Text = "每期出现个数";
-            this.groupBox8.Name = "groupBox8";
             // 
             // label27
             // 
             this.label27.AutoSize = true;
             this.label27.Location = new System.Drawing.Point(8, 20);
-            this.label27.Text = "号码:";
             this.label27.Name = "label27";
+            this.label27.Text = "号码:";
             // 
             // bilecode2_txt
             // 
             this.bilecode2_txt.Location = new System.Drawing.Point(47, 16);
-            this.bilecode2_txt.Size = new System.Drawing.Size(170, 21);
             this.bilecode2_txt.Name = "bilecode2_txt";
+            this.bilecode2_txt.Size = new System.Drawing.Size(170, 21);
             // 
             // mystart2_btn
             // 
             this.mystart2_btn.Location = new System.Drawing.Point(223, 16);
+            this.mystart2_btn.Name = "mystart2_btn";
             this.mystart2_btn.Size = new System.Drawing.Size(56, 23);
             this.mystart2_btn.Text = "查询";
-            this.mystart2_btn.Name = "mystart2_btn";
             this.mystart2_btn.Click += new System.EventHandler(this.mystart2_btn_Click);
             this.mystart2_btn.MouseEnter += new System.EventHandler(this.mystart2_btn_MouseEnter);
             // 
@@ -946,8 +939,8 @@ namespace QLCWinner
             // 
             this.qxtms_tp.Controls.Add(this.hq_chart);
             this.qxtms_tp.Controls.Add(this.groupBox11);
-            this.qxtms_tp.Text = "曲线图模式";
             this.qxtms_tp.Name = "qxtms_tp";
+            this.qxtms_tp.Text = "曲线图模式";
             // 
             // hq_chart
             // 
@@ -962,63 +955,45 @@ namespace QLCWinner
             this.groupBox11.Controls.Add(this.xsqs_tb);
             this.groupBox11.Controls.Add(this.htj_btn);
             this.groupBox11.Dock = System.Windows.Forms.DockStyle.Top;
+            this.groupBox11.Name = "groupBox11";
             this.groupBox11.Size = new System.Drawing.Size(200, 48);
             this.groupBox11.Text = "规律曲线图";
-            this.groupBox11.Name = "groupBox11";
             // 
             // label35
             // 
             this.label35.AutoSize = true;
             this.label35.Location = new System.Drawing.Point(8, 20);
-            this.label35.Text = "规律名称:";
             this.label35.Name = "label35";
+            this.label35.Text = "规律名称:";
             // 
             // glmc_cbb
             // 
-            this.glmc_cbb.Items.AddRange(new object[] {
-            "12红",
-            "质数",
-            "和值",
-            "外圈",
-            "同尾",
-            "红杀",
-            "蓝杀",
-            "总数和",
-            "前5期数",
-            "前5同期数",
-            "最大相同数",
-            "合值杀6号",
-            "相同日期数",
-            "同出号次数最大",
-            "同出号次数最小",
-            "四组号",
-            "偶奇比",
-            "区间比"});
+            this.glmc_cbb.Items.AddRange(new object[] {"12红", "质数", "和值", "外圈", "同尾", "红杀", "蓝杀", "总数和", "前5期数", "前5同期数", "最大相同数", "合值杀6号", "相同日期数", "同出号次数最大", "同出号次数最小", "四组号", "偶奇比", "区间比"});
             this.glmc_cbb.Location = new System.Drawing.Point(71, 16);
+            this.glmc_cbb.Name = "glmc_cbb";
             this.glmc_cbb.Size = new System.Drawing.Size(110, 21);
             this.glmc_cbb.Text = "12红";
-            this.glmc_cbb.Name = "glmc_cbb";
             // 
             // label28
             // 
             this.label28.AutoSize = true;
             this.label28.Location = new System.Drawing.Point(187, 20);
-            this.label28.Text = "显示期数:";
             this.label28.Name = "label28";
+            this.label28.Text = "显示期数:";
             // 
             // xsqs_tb
             // 
             this.xsqs_tb.Location = new System.Drawing.Point(250, 16);
+            this.xsqs_tb.Name = "xsqs_tb";
             this.xsqs_tb.Size = new System.Drawing.Size(50, 21);
             this.xsqs_tb.Text = "30";
-            this.xsqs_tb.Name = "xsqs_tb";
             // 
             // htj_btn
             // 
             this.htj_btn.Location = new System.Drawing.Point(306, 16);
+            this.htj_btn.Name = "htj_btn";
             this.htj_btn.Size = new System.Drawing.Size(75, 23);
             this.htj_btn.Text = "画图";
-            this.htj_btn.Name = "htj_btn";
             this.htj_btn.Click += new System.EventHandler(this.htj_btn_Click);
             // 
             // tjxh_tp
@@ -1027,8 +1002,8 @@ namespace QLCWinner
             this.tjxh_tp.Controls.Add(this.groupBox16);
             this.tjxh_tp.Controls.Add(this.groupBox12);
             this.tjxh_tp.Controls.Add(this.groupBox4);
-            this.tjxh_tp.Text = "条件选号";
             this.tjxh_tp.Name = "tjxh_tp";
+            this.tjxh_tp.Text = "条件选号";
             // 
             // groupBox5
             // 
@@ -1036,23 +1011,23 @@ namespace QLCWinner
             this.groupBox5.Controls.Add(this.gj_lb);
             this.groupBox5.Controls.Add(this.tableLayoutPanel2);
             this.groupBox5.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.groupBox5.Text = "号码与结果";
             this.groupBox5.Name = "groupBox5";
+            this.groupBox5.Text = "号码与结果";
             // 
             // allno_dgv
             // 
             this.allno_dgv.AllowUserToAddRows = false;
             this.allno_dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.allno_dgv.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.allno_dgv.ReadOnly = true;
             this.allno_dgv.Name = "allno_dgv";
+            this.allno_dgv.ReadOnly = true;
             // 
             // gj_lb
             // 
             this.gj_lb.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.gj_lb.Name = "gj_lb";
             this.gj_lb.Size = new System.Drawing.Size(300, 20);
             this.gj_lb.Text = "共计：0 条数据符合条件!";
-            this.gj_lb.Name = "gj_lb";
             // 
             // tableLayoutPanel2
             // 
@@ -1082,14 +1057,14 @@ namespace QLCWinner
             this.tableLayoutPanel2.AutoSize = true;
             this.tableLayoutPanel2.ColumnCount = 6;
             this.tableLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.tableLayoutPanel2.RowCount = 5;
             this.tableLayoutPanel2.Name = "tableLayoutPanel2";
+            this.tableLayoutPanel2.RowCount = 5;
             // 
             // label53
             // 
             this.label53.AutoSize = true;
-            this.label53.Text = "导入红球:";
             this.label53.Name = "label53";
+            this.label53.Text = "导入红球:";
             // 
             // daoruhongqiu_txt
             // 
@@ -1098,14 +1073,14 @@ namespace QLCWinner
             // 
             // daoruhongqiu_btn
             // 
-            this.daoruhongqiu_btn.Text = "导入红球";
             this.daoruhongqiu_btn.Name = "daoruhongqiu_btn";
+            this.daoruhongqiu_btn.Text = "导入红球";
             // 
             // daoruhaoma_rb
             // 
             this.daoruhaoma_rb.AutoSize = true;
-            this.daoruhaoma_rb.Text = "导入号码:";
             this.daoruhaoma_rb.Name = "daoruhaoma_rb";
+            this.daoruhaoma_rb.Text = "导入号码:";
             // 
             // daoruhaomalujing_txt
             // 
@@ -1114,14 +1089,14 @@ namespace QLCWinner
             // 
             // tiajianzuhedaoruhaoma_btn
             // 
-            this.tiajianzuhedaoruhaoma_btn.Text = "导入号码";
             this.tiajianzuhedaoruhaoma_btn.Name = "tiajianzuhedaoruhaoma_btn";
+            this.tiajianzuhedaoruhaoma_btn.Text = "导入号码";
             // 
             // dxfw_rbtn
             // 
             this.dxfw_rbtn.AutoSize = true;
-            this.dxfw_rbtn.Text = "大小范围:";
             this.dxfw_rbtn.Name = "dxfw_rbtn";
+            this.dxfw_rbtn.Text = "大小范围:";
             this.dxfw_rbtn.CheckedChanged += new System.EventHandler(this.dxfw_rbtn_CheckedChanged);
             // 
             // fanwei_cb
@@ -1133,77 +1108,59 @@ namespace QLCWinner
             // label88
             // 
             this.label88.AutoSize = true;
-            this.label88.Text = "胆码:";
             this.label88.Name = "label88";
+            this.label88.Text = "胆码:";
             // 
             // danma_tb
             // 
-            this.danma_tb.Size = new System.Drawing.Size(150, 21);
             this.danma_tb.Name = "danma_tb";
+            this.danma_tb.Size = new System.Drawing.Size(150, 21);
             // 
             // label20
             // 
             this.label20.AutoSize = true;
-            this.label20.Text = "出现";
             this.label20.Name = "label20";
+            this.label20.Text = "出现";
             // 
             // danmamin_cb
             // 
-            this.danmamin_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
-            this.danmamin_cb.Size = new System.Drawing.Size(48, 20);
+            this.danmamin_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
             this.danmamin_cb.Name = "danmamin_cb";
+            this.danmamin_cb.Size = new System.Drawing.Size(48, 20);
             // 
             // label23
             // 
             this.label23.AutoSize = true;
-            this.label23.Text = "至";
             this.label23.Name = "label23";
+            this.label23.Text = "至";
             // 
             // danmamax_cb
             // 
-            this.danmamax_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
-            this.danmamax_cb.Size = new System.Drawing.Size(48, 20);
+            this.danmamax_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
             this.danmamax_cb.Name = "danmamax_cb";
+            this.danmamax_cb.Size = new System.Drawing.Size(48, 20);
             // 
             // result_btn
             // 
-            this.result_btn.Text = "结果";
             this.result_btn.Name = "result_btn";
+            this.result_btn.Text = "结果";
             // 
             // hmfx_btn
             // 
-            this.hmfx_btn.Text = "号码分享";
             this.hmfx_btn.Name = "hmfx_btn";
+            this.hmfx_btn.Text = "号码分享";
             this.hmfx_btn.Click += new System.EventHandler(this.hmfx_btn_Click);
             // 
             // tiaojianxuanhaojieguojiazai_btn
             // 
+            this.tiaojianxuanhaojieguojiazai_btn.Name = "tiaojianxuanhaojieguojiazai_btn";
             this.tiaojianxuanhaojieguojiazai_btn.Size = new System.Drawing.Size(100, 23);
             this.tiaojianxuanhaojieguojiazai_btn.Text = "加载选号结果";
-            this.tiaojianxuanhaojieguojiazai_btn.Name = "tiaojianxuanhaojieguojiazai_btn";
             // 
             // zaixiangoucai_btn
             // 
-            this.zaixiangoucai_btn.Text = "在线购彩";
             this.zaixiangoucai_btn.Name = "zaixiangoucai_btn";
+            this.zaixiangoucai_btn.Text = "在线购彩";
             // 
             // groupBox16
             // 
@@ -1213,42 +1170,42 @@ namespace QLCWinner
             this.groupBox16.Controls.Add(this.buchuhao_txt);
             this.groupBox16.Controls.Add(this.huchishaixuan_btn);
             this.groupBox16.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.groupBox16.Name = "groupBox16";
             this.groupBox16.Size = new System.Drawing.Size(200, 48);
             this.groupBox16.Text = "互斥筛选";
-            this.groupBox16.Name = "groupBox16";
             // 
             // label26
             // 
             this.label26.AutoSize = true;
             this.label26.Location = new System.Drawing.Point(8, 20);
-            this.label26.Text = "出号:";
             this.label26.Name = "label26";
+            this.label26.Text = "出号:";
             // 
             // chuhao_txt
             // 
             this.chuhao_txt.Location = new System.Drawing.Point(47, 16);
-            this.chuhao_txt.Size = new System.Drawing.Size(150, 21);
             this.chuhao_txt.Name = "chuhao_txt";
+            this.chuhao_txt.Size = new System.Drawing.Size(150, 21);
             // 
             // label3
             // 
             this.label3.AutoSize = true;
             this.label3.Location = new System.Drawing.Point(203, 20);
-            this.label3.Text = "不出号:";
             this.label3.Name = "label3";
+            this.label3.Text = "不出号:";
             // 
             // buchuhao_txt
             // 
             this.buchuhao_txt.Location = new System.Drawing.Point(254, 16);
-            this.buchuhao_txt.Size = new System.Drawing.Size(150, 21);
             this.buchuhao_txt.Name = "buchuhao_txt";
+            this.buchuhao_txt.Size = new System.Drawing.Size(150, 21);
             // 
             // huchishaixuan_btn
             // 
             this.huchishaixuan_btn.Location = new System.Drawing.Point(410, 16);
+            this.huchishaixuan_btn.Name = "huchishaixuan_btn";
             this.huchishaixuan_btn.Size = new System.Drawing.Size(75, 23);
             this.huchishaixuan_btn.Text = "互斥筛选";
-            this.huchishaixuan_btn.Name = "huchishaixuan_btn";
             this.huchishaixuan_btn.Click += new System.EventHandler(this.huchishaixuan_btn_Click);
             // 
             // groupBox12
@@ -1257,46 +1214,39 @@ namespace QLCWinner
             this.groupBox12.Controls.Add(this.weishaixuan_txt);
             this.groupBox12.Controls.Add(this.weishaixuan_btn);
             this.groupBox12.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.groupBox12.Name = "groupBox12";
             this.groupBox12.Size = new System.Drawing.Size(200, 48);
             this.groupBox12.Text = "位筛选";
-            this.groupBox12.Name = "groupBox12";
             // 
             // weishaixuan_cb
             // 
-            this.weishaixuan_cb.Items.AddRange(new object[] {
-            "红1",
-            "红2",
-            "红3",
-            "红4",
-            "红5",
-            "红6",
-            "红7"});
+            this.weishaixuan_cb.Items.AddRange(new object[] {"红1", "红2", "红3", "红4", "红5", "红6", "红7"});
             this.weishaixuan_cb.Location = new System.Drawing.Point(8, 16);
+            this.weishaixuan_cb.Name = "weishaixuan_cb";
             this.weishaixuan_cb.Size = new System.Drawing.Size(60, 21);
             this.weishaixuan_cb.Text = "红1";
-            this.weishaixuan_cb.Name = "weishaixuan_cb";
             // 
             // weishaixuan_txt
             // 
             this.weishaixuan_txt.Location = new System.Drawing.Point(74, 16);
-            this.weishaixuan_txt.Size = new System.Drawing.Size(220, 21);
             this.weishaixuan_txt.Name = "weishaixuan_txt";
+            this.weishaixuan_txt.Size = new System.Drawing.Size(220, 21);
             // 
             // weishaixuan_btn
             // 
             this.weishaixuan_btn.Location = new System.Drawing.Point(300, 16);
+            this.weishaixuan_btn.Name = "weishaixuan_btn";
             this.weishaixuan_btn.Size = new System.Drawing.Size(75, 23);
             this.weishaixuan_btn.Text = "位筛选";
-            this.weishaixuan_btn.Name = "weishaixuan_btn";
             this.weishaixuan_btn.Click += new System.EventHandler(this.weishaixuan_btn_Click);
             // 
             // groupBox4
             // 
             this.groupBox4.Controls.Add(this.tableLayoutPanel1);
             this.groupBox4.Dock = System.Windows.Forms.DockStyle.Left;
+            this.groupBox4.Name = "groupBox4";
             this.groupBox4.Size = new System.Drawing.Size(500, 100);
             this.groupBox4.Text = "选号条件";
-            this.groupBox4.Name = "groupBox4";
             // 
             // tableLayoutPanel1
             // 
@@ -1424,44 +1374,44 @@ namespace QLCWinner
             this.tableLayoutPanel1.AutoScroll = true;
             this.tableLayoutPanel1.ColumnCount = 5;
             this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tableLayoutPanel1.RowCount = 25;
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+            this.tableLayoutPanel1.RowCount = 25;
             // 
             // label82
             // 
             this.label82.AutoSize = true;
-            this.label82.Text = "条件";
             this.label82.Name = "label82";
+            this.label82.Text = "条件";
             // 
             // label83
             // 
             this.label83.AutoSize = true;
-            this.label83.Text = "范围";
             this.label83.Name = "label83";
+            this.label83.Text = "范围";
             // 
             // label84
             // 
             this.label84.AutoSize = true;
-            this.label84.Text = "容错";
             this.label84.Name = "label84";
+            this.label84.Text = "容错";
             // 
             // label85
             // 
             this.label85.AutoSize = true;
-            this.label85.Text = "上期";
             this.label85.Name = "label85";
+            this.label85.Text = "上期";
             // 
             // label87
             // 
             this.label87.AutoSize = true;
-            this.label87.Text = "说明";
             this.label87.Name = "label87";
+            this.label87.Text = "说明";
             // 
             // s2hqy_cb
             // 
             this.s2hqy_cb.AutoSize = true;
-            this.s2hqy_cb.Text = "12红";
             this.s2hqy_cb.Name = "s2hqy_cb";
+            this.s2hqy_cb.Text = "12红";
             // 
             // flowLayoutPanel2
             // 
@@ -1470,52 +1420,33 @@ namespace QLCWinner
             this.flowLayoutPanel2.Controls.Add(this.seh2_cb);
             this.flowLayoutPanel2.AutoSize = true;
             this.flowLayoutPanel2.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel2.WrapContents = false;
             this.flowLayoutPanel2.Name = "flowLayoutPanel2";
             // 
             // seh1_cb
             // 
-            this.seh1_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.seh1_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.seh1_cb.Name = "seh1_cb";
             this.seh1_cb.Size = new System.Drawing.Size(48, 20);
             this.seh1_cb.Text = "0";
-            this.seh1_cb.Name = "seh1_cb";
             // 
             // label19
             // 
             this.label19.AutoSize = true;
-            this.label19.Text = "至";
             this.label19.Name = "label19";
+            this.label19.Text = "至";
             // 
             // seh2_cb
             // 
-            this.seh2_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.seh2_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.seh2_cb.Name = "seh2_cb";
             this.seh2_cb.Size = new System.Drawing.Size(48, 20);
             this.seh2_cb.Text = "8";
-            this.seh2_cb.Name = "seh2_cb";
             // 
             // s2hrc_cb
             // 
             this.s2hrc_cb.AutoSize = true;
-            this.s2hrc_cb.Text = "容错";
             this.s2hrc_cb.Name = "s2hrc_cb";
+            this.s2hrc_cb.Text = "容错";
             // 
             // s2hsqs_lab
             // 
@@ -1524,17 +1455,17 @@ namespace QLCWinner
             // 
             // sehf1_btn
             // 
+            this.sehf1_btn.Name = "sehf1_btn";
             this.sehf1_btn.Size = new System.Drawing.Size(24, 21);
             this.sehf1_btn.Tag = "12红";
             this.sehf1_btn.Text = "?";
-            this.sehf1_btn.Name = "sehf1_btn";
             this.sehf1_btn.Click += new System.EventHandler(this.f1_btn_Click);
             // 
             // zsqy_cb
             // 
             this.zsqy_cb.AutoSize = true;
-            this.zsqy_cb.Text = "质数";
             this.zsqy_cb.Name = "zsqy_cb";
+            this.zsqy_cb.Text = "质数";
             // 
             // flowLayoutPanel3
             // 
@@ -1543,52 +1474,33 @@ namespace QLCWinner
             this.flowLayoutPanel3.Controls.Add(this.zs2_cb);
             this.flowLayoutPanel3.AutoSize = true;
             this.flowLayoutPanel3.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel3.WrapContents = false;
             this.flowLayoutPanel3.Name = "flowLayoutPanel3";
             // 
             // zs1_cb
             // 
-            this.zs1_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.zs1_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.zs1_cb.Name = "zs1_cb";
             this.zs1_cb.Size = new System.Drawing.Size(48, 20);
             this.zs1_cb.Text = "0";
-            this.zs1_cb.Name = "zs1_cb";
             // 
             // label16
             // 
             this.label16.AutoSize = true;
-            this.label16.Text = "至";
             this.label16.Name = "label16";
+            this.label16.Text = "至";
             // 
             // zs2_cb
             // 
-            this.zs2_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.zs2_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.zs2_cb.Name = "zs2_cb";
             this.zs2_cb.Size = new System.Drawing.Size(48, 20);
             this.zs2_cb.Text = "8";
-            this.zs2_cb.Name = "zs2_cb";
             // 
             // zsrc_cb
             // 
             this.zsrc_cb.AutoSize = true;
-            this.zsrc_cb.Text = "容错";
             this.zsrc_cb.Name = "zsrc_cb";
+            this.zsrc_cb.Text = "容错";
             // 
             // zssqs_lab
             // 
@@ -1597,17 +1509,17 @@ namespace QLCWinner
             // 
             // zsf1_btn
             // 
+            this.zsf1_btn.Name = "zsf1_btn";
             this.zsf1_btn.Size = new System.Drawing.Size(24, 21);
             this.zsf1_btn.Tag = "质数";
             this.zsf1_btn.Text = "?";
-            this.zsf1_btn.Name = "zsf1_btn";
             this.zsf1_btn.Click += new System.EventHandler(this.f1_btn_Click);
             // 
             // hzqy_cb
             // 
             this.hzqy_cb.AutoSize = true;
-            this.hzqy_cb.Text = "和值";
             this.hzqy_cb.Name = "hzqy_cb";
+            this.hzqy_cb.Text = "和值";
             // 
             // flowLayoutPanel4
             // 
@@ -1616,52 +1528,33 @@ namespace QLCWinner
             this.flowLayoutPanel4.Controls.Add(this.hz2_cb);
             this.flowLayoutPanel4.AutoSize = true;
             this.flowLayoutPanel4.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel4.WrapContents = false;
             this.flowLayoutPanel4.Name = "flowLayoutPanel4";
             // 
             // hz1_cb
             // 
-            this.hz1_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.hz1_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.hz1_cb.Name = "hz1_cb";
             this.hz1_cb.Size = new System.Drawing.Size(48, 20);
             this.hz1_cb.Text = "0";
-            this.hz1_cb.Name = "hz1_cb";
             // 
             // label9
             // 
             this.label9.AutoSize = true;
-            this.label9.Text = "至";
             this.label9.Name = "label9";
+            this.label9.Text = "至";
             // 
             // hz2_cb
             // 
-            this.hz2_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.hz2_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.hz2_cb.Name = "hz2_cb";
             this.hz2_cb.Size = new System.Drawing.Size(48, 20);
             this.hz2_cb.Text = "8";
-            this.hz2_cb.Name = "hz2_cb";
             // 
             // hzrc_cb
             // 
             this.hzrc_cb.AutoSize = true;
-            this.hzrc_cb.Text = "容错";
             this.hzrc_cb.Name = "hzrc_cb";
+            this.hzrc_cb.Text = "容错";
             // 
             // hzsqs_lab
             // 
@@ -1670,17 +1563,17 @@ namespace QLCWinner
             // 
             // hzf1_btn
             // 
+            this.hzf1_btn.Name = "hzf1_btn";
             this.hzf1_btn.Size = new System.Drawing.Size(24, 21);
             this.hzf1_btn.Tag = "和值";
             this.hzf1_btn.Text = "?";
-            this.hzf1_btn.Name = "hzf1_btn";
             this.hzf1_btn.Click += new System.EventHandler(this.f1_btn_Click);
             // 
             // wqqy_cb
             // 
             this.wqqy_cb.AutoSize = true;
-            this.wqqy_cb.Text = "外圈";
             this.wqqy_cb.Name = "wqqy_cb";
+            this.wqqy_cb.Text = "外圈";
             // 
             // flowLayoutPanel5
             // 
@@ -1689,52 +1582,33 @@ namespace QLCWinner
             this.flowLayoutPanel5.Controls.Add(this.wq2_cb);
             this.flowLayoutPanel5.AutoSize = true;
             this.flowLayoutPanel5.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel5.WrapContents = false;
             this.flowLayoutPanel5.Name = "flowLayoutPanel5";
             // 
             // wq1_cb
             // 
-            this.wq1_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.wq1_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.wq1_cb.Name = "wq1_cb";
             this.wq1_cb.Size = new System.Drawing.Size(48, 20);
             this.wq1_cb.Text = "0";
-            this.wq1_cb.Name = "wq1_cb";
             // 
             // label12
             // 
             this.label12.AutoSize = true;
-            this.label12.Text = "至";
             this.label12.Name = "label12";
+            this.label12.Text = "至";
             // 
             // wq2_cb
             // 
-            this.wq2_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.wq2_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.wq2_cb.Name = "wq2_cb";
             this.wq2_cb.Size = new System.Drawing.Size(48, 20);
             this.wq2_cb.Text = "8";
-            this.wq2_cb.Name = "wq2_cb";
             // 
             // wqrc_cb
             // 
             this.wqrc_cb.AutoSize = true;
-            this.wqrc_cb.Text = "容错";
             this.wqrc_cb.Name = "wqrc_cb";
+            this.wqrc_cb.Text = "容错";
             // 
             // wqsqs_lab
             // 
@@ -1743,17 +1617,17 @@ namespace QLCWinner
             // 
             // wqf1_btn
             // 
+            this.wqf1_btn.Name = "wqf1_btn";
             this.wqf1_btn.Size = new System.Drawing.Size(24, 21);
             this.wqf1_btn.Tag = "外圈";
             this.wqf1_btn.Text = "?";
-            this.wqf1_btn.Name = "wqf1_btn";
             this.wqf1_btn.Click += new System.EventHandler(this.f1_btn_Click);
             // 
             // twqy_cb
             // 
             this.twqy_cb.AutoSize = true;
-            this.twqy_cb.Text = "同尾";
             this.twqy_cb.Name = "twqy_cb";
+            this.twqy_cb.Text = "同尾";
             // 
             // flowLayoutPanel6
             // 
@@ -1762,50 +1636,33 @@ namespace QLCWinner
             this.flowLayoutPanel6.Controls.Add(this.tw2_cb);
             this.flowLayoutPanel6.AutoSize = true;
             this.flowLayoutPanel6.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel6.WrapContents = false;
             this.flowLayoutPanel6.Name = "flowLayoutPanel6";
             // 
             // tw1_cb
             // 
-            this.tw1_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7"});
+            this.tw1_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7"});
+            this.tw1_cb.Name = "tw1_cb";
             this.tw1_cb.Size = new System.Drawing.Size(48, 20);
             this.tw1_cb.Text = "0";
-            this.tw1_cb.Name = "tw1_cb";
             // 
             // label29
             // 
             this.label29.AutoSize = true;
-            this.label29.Text = "至";
             this.label29.Name = "label29";
+            this.label29.Text = "至";
             // 
             // tw2_cb
             // 
-            this.tw2_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7"});
+            this.tw2_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7"});
+            this.tw2_cb.Name = "tw2_cb";
             this.tw2_cb.Size = new System.Drawing.Size(48, 20);
             this.tw2_cb.Text = "7";
-            this.tw2_cb.Name = "tw2_cb";
             // 
             // twrc_cb
             // 
             this.twrc_cb.AutoSize = true;
-            this.twrc_cb.Text = "容错";
             this.twrc_cb.Name = "twrc_cb";
+            this.twrc_cb.Text = "容错";
             // 
             // twsqs_lab
             // 
@@ -1814,17 +1671,17 @@ namespace QLCWinner
             // 
             // twf1_btn
             // 
+            this.twf1_btn.Name = "twf1_btn";
             this.twf1_btn.Size = new System.Drawing.Size(24, 21);
             this.twf1_btn.Tag = "同尾";
             this.twf1_btn.Text = "?";
-            this.twf1_btn.Name = "twf1_btn";
             this.twf1_btn.Click += new System.EventHandler(this.f1_btn_Click);
             // 
             // hsqy_cb
             // 
             this.hsqy_cb.AutoSize = true;
-            this.hsqy_cb.Text = "红杀";
             this.hsqy_cb.Name = "hsqy_cb";
+            this.hsqy_cb.Text = "红杀";
             // 
             // flowLayoutPanel7
             // 
@@ -1833,52 +1690,33 @@ namespace QLCWinner
             this.flowLayoutPanel7.Controls.Add(this.hs2_cb);
             this.flowLayoutPanel7.AutoSize = true;
             this.flowLayoutPanel7.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel7.WrapContents = false;
             this.flowLayoutPanel7.Name = "flowLayoutPanel7";
             // 
             // hs1_cb
             // 
-            this.hs1_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.hs1_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.hs1_cb.Name = "hs1_cb";
             this.hs1_cb.Size = new System.Drawing.Size(48, 20);
             this.hs1_cb.Text = "0";
-            this.hs1_cb.Name = "hs1_cb";
             // 
             // label13
             // 
             this.label13.AutoSize = true;
-            this.label13.Text = "至";
             this.label13.Name = "label13";
+            this.label13.Text = "至";
             // 
             // hs2_cb
             // 
-            this.hs2_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.hs2_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.hs2_cb.Name = "hs2_cb";
             this.hs2_cb.Size = new System.Drawing.Size(48, 20);
             this.hs2_cb.Text = "8";
-            this.hs2_cb.Name = "hs2_cb";
             // 
             // hsrc_cb
             // 
             this.hsrc_cb.AutoSize = true;
-            this.hsrc_cb.Text = "容错";
             this.hsrc_cb.Name = "hsrc_cb";
+            this.hsrc_cb.Text = "容错";
             // 
             // hssqs_lab
             // 
@@ -1887,17 +1725,17 @@ namespace QLCWinner
             // 
             // hsf1_btn
             // 
+            this.hsf1_btn.Name = "hsf1_btn";
             this.hsf1_btn.Size = new System.Drawing.Size(24, 21);
             this.hsf1_btn.Tag = "红杀";
             this.hsf1_btn.Text = "?";
-            this.hsf1_btn.Name = "hsf1_btn";
             this.hsf1_btn.Click += new System.EventHandler(this.f1_btn_Click);
             // 
             // lsqy_cb
             // 
             this.lsqy_cb.AutoSize = true;
-            this.lsqy_cb.Text = "蓝杀";
             this.lsqy_cb.Name = "lsqy_cb";
+            this.lsqy_cb.Text = "蓝杀";
             // 
             // flowLayoutPanel8
             // 
@@ -1906,52 +1744,33 @@ namespace QLCWinner
             this.flowLayoutPanel8.Controls.Add(this.ls2_cb);
             this.flowLayoutPanel8.AutoSize = true;
             this.flowLayoutPanel8.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel8.WrapContents = false;
             this.flowLayoutPanel8.Name = "flowLayoutPanel8";
             // 
             // ls1_cb
             // 
-            this.ls1_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.ls1_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.ls1_cb.Name = "ls1_cb";
             this.ls1_cb.Size = new System.Drawing.Size(48, 20);
             this.ls1_cb.Text = "0";
-            this.ls1_cb.Name = "ls1_cb";
             // 
             // label15
             // 
             this.label15.AutoSize = true;
-            this.label15.Text = "至";
             this.label15.Name = "label15";
+            this.label15.Text = "至";
             // 
             // ls2_cb
             // 
-            this.ls2_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.ls2_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.ls2_cb.Name = "ls2_cb";
             this.ls2_cb.Size = new System.Drawing.Size(48, 20);
             this.ls2_cb.Text = "8";
-            this.ls2_cb.Name = "ls2_cb";
             // 
             // lsrc_cb
             // 
             this.lsrc_cb.AutoSize = true;
-            this.lsrc_cb.Text = "容错";
             this.lsrc_cb.Name = "lsrc_cb";
+            this.lsrc_cb.Text = "容错";
             // 
             // lssqs_lab
             // 
@@ -1960,17 +1779,17 @@ namespace QLCWinner
             // 
             // lsf1_btn
             // 
+            this.lsf1_btn.Name = "lsf1_btn";
             this.lsf1_btn.Size = new System.Drawing.Size(24, 21);
             this.lsf1_btn.Tag = "蓝杀";
             this.lsf1_btn.Text = "?";
-            this.lsf1_btn.Name = "lsf1_btn";
             this.lsf1_btn.Click += new System.EventHandler(this.f1_btn_Click);
             // 
             // zshqy_cb
             // 
             this.zshqy_cb.AutoSize = true;
-            this.zshqy_cb.Text = "总数和";
             this.zshqy_cb.Name = "zshqy_cb";
+            this.zshqy_cb.Text = "总数和";
             // 
             // flowLayoutPanel9
             // 
@@ -1979,126 +1798,33 @@ namespace QLCWinner
             this.flowLayoutPanel9.Controls.Add(this.zsh2_cb);
             this.flowLayoutPanel9.AutoSize = true;
             this.flowLayoutPanel9.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel9.WrapContents = false;
             this.flowLayoutPanel9.Name = "flowLayoutPanel9";
             // 
             // zsh1_cb
             // 
-            this.zsh1_cb.Items.AddRange(new object[] {
-            "36",
-            "40",
-            "44",
-            "48",
-            "52",
-            "56",
-            "60",
-            "64",
-            "68",
-            "72",
-            "76",
-            "80",
-            "84",
-            "88",
-            "92",
-            "96",
-            "100",
-            "104",
-            "108",
-            "112",
-            "116",
-            "120",
-            "124",
-            "128",
-            "132",
-            "136",
-            "140",
-            "144",
-            "148",
-            "152",
-            "156",
-            "160",
-            "164",
-            "168",
-            "172",
-            "176",
-            "180",
-            "184",
-            "188",
-            "192",
-            "196",
-            "200",
-            "204",
-            "208",
-            "212",
-            "212"});
+            this.zsh1_cb.Items.AddRange(new object[] {"36", "40", "50", "60", "70", "80", "90", "100", "110", "120", "130", "140", "150", "160", "170", "180", "190", "200", "210", "212"});
+            this.zsh1_cb.Name = "zsh1_cb";
             this.zsh1_cb.Size = new System.Drawing.Size(48, 20);
             this.zsh1_cb.Text = "36";
-            this.zsh1_cb.Name = "zsh1_cb";
             // 
             // label18
             // 
             this.label18.AutoSize = true;
-            this.label18.Text = "至";
             this.label18.Name = "label18";
+            this.label18.Text = "至";
             // 
             // zsh2_cb
             // 
-            this.zsh2_cb.Items.AddRange(new object[] {
-            "36",
-            "40",
-            "44",
-            "48",
-            "52",
-            "56",
-            "60",
-            "64",
-            "68",
-            "72",
-            "76",
-            "80",
-            "84",
-            "88",
-            "92",
-            "96",
-            "100",
-            "104",
-            "108",
-            "112",
-            "116",
-            "120",
-            "124",
-            "128",
-            "132",
-            "136",
-            "140",
-            "144",
-            "148",
-            "152",
-            "156",
-            "160",
-            "164",
-            "168",
-            "172",
-            "176",
-            "180",
-            "184",
-            "188",
-            "192",
-            "196",
-            "200",
-            "204",
-            "208",
-            "212",
-            "212"});
+            this.zsh2_cb.Items.AddRange(new object[] {"36", "40", "50", "60", "70", "80", "90", "100", "110", "120", "130", "140", "150", "160", "170", "180", "190", "200", "210", "212"});
+            this.zsh2_cb.Name = "zsh2_cb";
             this.zsh2_cb.Size = new System.Drawing.Size(48, 20);
             this.zsh2_cb.Text = "212";
-            this.zsh2_cb.Name = "zsh2_cb";
             // 
             // zshrc_cb
             // 
             this.zshrc_cb.AutoSize = true;
-            this.zshrc_cb.Text = "容错";
             this.zshrc_cb.Name = "zshrc_cb";
+            this.zshrc_cb.Text = "容错";
             // 
             // zshsqs_lab
             // 
@@ -2107,17 +1833,17 @@ namespace QLCWinner
             // 
             // zshf1_btn
             // 
+            this.zshf1_btn.Name = "zshf1_btn";
             this.zshf1_btn.Size = new System.Drawing.Size(24, 21);
             this.zshf1_btn.Tag = "总数和";
             this.zshf1_btn.Text = "?";
-            this.zshf1_btn.Name = "zshf1_btn";
             this.zshf1_btn.Click += new System.EventHandler(this.f1_btn_Click);
             // 
             // q5qsqy_cb
             // 
             this.q5qsqy_cb.AutoSize = true;
-            this.q5qsqy_cb.Text = "前5期数";
             this.q5qsqy_cb.Name = "q5qsqy_cb";
+            this.q5qsqy_cb.Text = "前5期数";
             // 
             // flowLayoutPanel10
             // 
@@ -2126,52 +1852,33 @@ namespace QLCWinner
             this.flowLayoutPanel10.Controls.Add(this.qwqs2_cb);
             this.flowLayoutPanel10.AutoSize = true;
             this.flowLayoutPanel10.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel10.WrapContents = false;
             this.flowLayoutPanel10.Name = "flowLayoutPanel10";
             // 
             // qwqs1_cb
             // 
-            this.qwqs1_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.qwqs1_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.qwqs1_cb.Name = "qwqs1_cb";
             this.qwqs1_cb.Size = new System.Drawing.Size(48, 20);
             this.qwqs1_cb.Text = "0";
-            this.qwqs1_cb.Name = "qwqs1_cb";
             // 
             // label22
             // 
             this.label22.AutoSize = true;
-            this.label22.Text = "至";
             this.label22.Name = "label22";
+            this.label22.Text = "至";
             // 
             // qwqs2_cb
             // 
-            this.qwqs2_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.qwqs2_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.qwqs2_cb.Name = "qwqs2_cb";
             this.qwqs2_cb.Size = new System.Drawing.Size(48, 20);
             this.qwqs2_cb.Text = "8";
-            this.qwqs2_cb.Name = "qwqs2_cb";
             // 
             // q5qsrc_cb
             // 
             this.q5qsrc_cb.AutoSize = true;
-            this.q5qsrc_cb.Text = "容错";
             this.q5qsrc_cb.Name = "q5qsrc_cb";
+            this.q5qsrc_cb.Text = "容错";
             // 
             // q5qssqs_lab
             // 
@@ -2180,17 +1887,17 @@ namespace QLCWinner
             // 
             // qwqsf1_btn
             // 
+            this.qwqsf1_btn.Name = "qwqsf1_btn";
             this.qwqsf1_btn.Size = new System.Drawing.Size(24, 21);
             this.qwqsf1_btn.Tag = "前5期数";
             this.qwqsf1_btn.Text = "?";
-            this.qwqsf1_btn.Name = "qwqsf1_btn";
             this.qwqsf1_btn.Click += new System.EventHandler(this.f1_btn_Click);
             // 
             // q5tqsqy_cb
             // 
             this.q5tqsqy_cb.AutoSize = true;
-            this.q5tqsqy_cb.Text = "前5同期数";
             this.q5tqsqy_cb.Name = "q5tqsqy_cb";
+            this.q5tqsqy_cb.Text = "前5同期数";
             // 
             // flowLayoutPanel11
             // 
@@ -2199,52 +1906,33 @@ namespace QLCWinner
             this.flowLayoutPanel11.Controls.Add(this.qwtqs2_cb);
             this.flowLayoutPanel11.AutoSize = true;
             this.flowLayoutPanel11.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel11.WrapContents = false;
             this.flowLayoutPanel11.Name = "flowLayoutPanel11";
             // 
             // qwtqs1_cb
             // 
-            this.qwtqs1_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.qwtqs1_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.qwtqs1_cb.Name = "qwtqs1_cb";
             this.qwtqs1_cb.Size = new System.Drawing.Size(48, 20);
             this.qwtqs1_cb.Text = "0";
-            this.qwtqs1_cb.Name = "qwtqs1_cb";
             // 
             // label31
             // 
             this.label31.AutoSize = true;
-            this.label31.Text = "至";
             this.label31.Name = "label31";
+            this.label31.Text = "至";
             // 
             // qwtqs2_cb
             // 
-            this.qwtqs2_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.qwtqs2_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.qwtqs2_cb.Name = "qwtqs2_cb";
             this.qwtqs2_cb.Size = new System.Drawing.Size(48, 20);
             this.qwtqs2_cb.Text = "8";
-            this.qwtqs2_cb.Name = "qwtqs2_cb";
             // 
             // q5tqsrc_cb
             // 
             this.q5tqsrc_cb.AutoSize = true;
-            this.q5tqsrc_cb.Text = "容错";
             this.q5tqsrc_cb.Name = "q5tqsrc_cb";
+            this.q5tqsrc_cb.Text = "容错";
             // 
             // q5tqssqs_lab
             // 
@@ -2253,17 +1941,17 @@ namespace QLCWinner
             // 
             // qwtqsf1_btn
             // 
+            this.qwtqsf1_btn.Name = "qwtqsf1_btn";
             this.qwtqsf1_btn.Size = new System.Drawing.Size(24, 21);
             this.qwtqsf1_btn.Tag = "前5同期数";
             this.qwtqsf1_btn.Text = "?";
-            this.qwtqsf1_btn.Name = "qwtqsf1_btn";
             this.qwtqsf1_btn.Click += new System.EventHandler(this.f1_btn_Click);
             // 
             // zdxtsqy_cb
             // 
             this.zdxtsqy_cb.AutoSize = true;
-            this.zdxtsqy_cb.Text = "最大相同数";
             this.zdxtsqy_cb.Name = "zdxtsqy_cb";
+            this.zdxtsqy_cb.Text = "最大相同数";
             // 
             // flowLayoutPanel12
             // 
@@ -2272,52 +1960,33 @@ namespace QLCWinner
             this.flowLayoutPanel12.Controls.Add(this.zdxts2_cb);
             this.flowLayoutPanel12.AutoSize = true;
             this.flowLayoutPanel12.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel12.WrapContents = false;
             this.flowLayoutPanel12.Name = "flowLayoutPanel12";
             // 
             // zdxts1_cb
             // 
-            this.zdxts1_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.zdxts1_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.zdxts1_cb.Name = "zdxts1_cb";
             this.zdxts1_cb.Size = new System.Drawing.Size(48, 20);
             this.zdxts1_cb.Text = "0";
-            this.zdxts1_cb.Name = "zdxts1_cb";
             // 
             // label33
             // 
             this.label33.AutoSize = true;
-            this.label33.Text = "至";
             this.label33.Name = "label33";
+            this.label33.Text = "至";
             // 
             // zdxts2_cb
             // 
-            this.zdxts2_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.zdxts2_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.zdxts2_cb.Name = "zdxts2_cb";
             this.zdxts2_cb.Size = new System.Drawing.Size(48, 20);
             this.zdxts2_cb.Text = "8";
-            this.zdxts2_cb.Name = "zdxts2_cb";
             // 
             // zdxtsrc_cb
             // 
             this.zdxtsrc_cb.AutoSize = true;
-            this.zdxtsrc_cb.Text = "容错";
             this.zdxtsrc_cb.Name = "zdxtsrc_cb";
+            this.zdxtsrc_cb.Text = "容错";
             // 
             // zdxtssqs_lab
             // 
@@ -2326,17 +1995,17 @@ namespace QLCWinner
             // 
             // zdxtsf1_btn
             // 
+            this.zdxtsf1_btn.Name = "zdxtsf1_btn";
             this.zdxtsf1_btn.Size = new System.Drawing.Size(24, 21);
             this.zdxtsf1_btn.Tag = "最大相同数";
             this.zdxtsf1_btn.Text = "?";
-            this.zdxtsf1_btn.Name = "zdxtsf1_btn";
             this.zdxtsf1_btn.Click += new System.EventHandler(this.f1_btn_Click);
             // 
             // hzs6hqy_cb
             // 
             this.hzs6hqy_cb.AutoSize = true;
-            this.hzs6hqy_cb.Text = "合值杀6号";
             this.hzs6hqy_cb.Name = "hzs6hqy_cb";
+            this.hzs6hqy_cb.Text = "合值杀6号";
             // 
             // flowLayoutPanel13
             // 
@@ -2345,48 +2014,33 @@ namespace QLCWinner
             this.flowLayoutPanel13.Controls.Add(this.hzslh2_cb);
             this.flowLayoutPanel13.AutoSize = true;
             this.flowLayoutPanel13.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel13.WrapContents = false;
             this.flowLayoutPanel13.Name = "flowLayoutPanel13";
             // 
             // hzslh1_cb
             // 
-            this.hzslh1_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6"});
+            this.hzslh1_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6"});
+            this.hzslh1_cb.Name = "hzslh1_cb";
             this.hzslh1_cb.Size = new System.Drawing.Size(48, 20);
             this.hzslh1_cb.Text = "0";
-            this.hzslh1_cb.Name = "hzslh1_cb";
             // 
             // label21
             // 
             this.label21.AutoSize = true;
-            this.label21.Text = "至";
             this.label21.Name = "label21";
+            this.label21.Text = "至";
             // 
             // hzslh2_cb
             // 
-            this.hzslh2_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6"});
+            this.hzslh2_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6"});
+            this.hzslh2_cb.Name = "hzslh2_cb";
             this.hzslh2_cb.Size = new System.Drawing.Size(48, 20);
             this.hzslh2_cb.Text = "6";
-            this.hzslh2_cb.Name = "hzslh2_cb";
             // 
             // hzs6hrc_cb
             // 
             this.hzs6hrc_cb.AutoSize = true;
-            this.hzs6hrc_cb.Text = "容错";
             this.hzs6hrc_cb.Name = "hzs6hrc_cb";
+            this.hzs6hrc_cb.Text = "容错";
             // 
             // hzs6hsqs_lab
             // 
@@ -2395,17 +2049,17 @@ namespace QLCWinner
             // 
             // hzslhf1_btn
             // 
+            this.hzslhf1_btn.Name = "hzslhf1_btn";
             this.hzslhf1_btn.Size = new System.Drawing.Size(24, 21);
             this.hzslhf1_btn.Tag = "合值杀6号";
             this.hzslhf1_btn.Text = "?";
-            this.hzslhf1_btn.Name = "hzslhf1_btn";
             this.hzslhf1_btn.Click += new System.EventHandler(this.f1_btn_Click);
             // 
             // xtrqsqy_cb
             // 
             this.xtrqsqy_cb.AutoSize = true;
-            this.xtrqsqy_cb.Text = "相同日期数";
             this.xtrqsqy_cb.Name = "xtrqsqy_cb";
+            this.xtrqsqy_cb.Text = "相同日期数";
             // 
             // flowLayoutPanel14
             // 
@@ -2414,52 +2068,33 @@ namespace QLCWinner
             this.flowLayoutPanel14.Controls.Add(this.xtrqs2_cb);
             this.flowLayoutPanel14.AutoSize = true;
             this.flowLayoutPanel14.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel14.WrapContents = false;
             this.flowLayoutPanel14.Name = "flowLayoutPanel14";
             // 
             // xtrqs1_cb
             // 
-            this.xtrqs1_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.xtrqs1_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.xtrqs1_cb.Name = "xtrqs1_cb";
             this.xtrqs1_cb.Size = new System.Drawing.Size(48, 20);
             this.xtrqs1_cb.Text = "0";
-            this.xtrqs1_cb.Name = "xtrqs1_cb";
             // 
             // label6
             // 
             this.label6.AutoSize = true;
-            this.label6.Text = "至";
             this.label6.Name = "label6";
+            this.label6.Text = "至";
             // 
             // xtrqs2_cb
             // 
-            this.xtrqs2_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.xtrqs2_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.xtrqs2_cb.Name = "xtrqs2_cb";
             this.xtrqs2_cb.Size = new System.Drawing.Size(48, 20);
             this.xtrqs2_cb.Text = "8";
-            this.xtrqs2_cb.Name = "xtrqs2_cb";
             // 
             // xtrqsrc_cb
             // 
             this.xtrqsrc_cb.AutoSize = true;
-            this.xtrqsrc_cb.Text = "容错";
             this.xtrqsrc_cb.Name = "xtrqsrc_cb";
+            this.xtrqsrc_cb.Text = "容错";
             // 
             // xtrqssqs_lab
             // 
@@ -2468,17 +2103,17 @@ namespace QLCWinner
             // 
             // xtrqsf1_btn
             // 
+            this.xtrqsf1_btn.Name = "xtrqsf1_btn";
             this.xtrqsf1_btn.Size = new System.Drawing.Size(24, 21);
             this.xtrqsf1_btn.Tag = "相同日期数";
             this.xtrqsf1_btn.Text = "?";
-            this.xtrqsf1_btn.Name = "xtrqsf1_btn";
             this.xtrqsf1_btn.Click += new System.EventHandler(this.f1_btn_Click);
             // 
             // tchcszdqy_cb
             // 
             this.tchcszdqy_cb.AutoSize = true;
-            this.tchcszdqy_cb.Text = "同出号次数最大";
             this.tchcszdqy_cb.Name = "tchcszdqy_cb";
+            this.tchcszdqy_cb.Text = "同出号次数最大";
             // 
             // flowLayoutPanel19
             // 
@@ -2487,96 +2122,33 @@ namespace QLCWinner
             this.flowLayoutPanel19.Controls.Add(this.tchcszd2_cb);
             this.flowLayoutPanel19.AutoSize = true;
             this.flowLayoutPanel19.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel19.WrapContents = false;
             this.flowLayoutPanel19.Name = "flowLayoutPanel19";
             // 
             // tchcszd1_cb
             // 
-            this.tchcszd1_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8",
-            "9",
-            "10",
-            "11",
-            "12",
-            "13",
-            "14",
-            "15",
-            "16",
-            "17",
-            "18",
-            "19",
-            "20",
-            "21",
-            "22",
-            "23",
-            "24",
-            "25",
-            "26",
-            "27",
-            "28",
-            "29",
-            "30"});
+            this.tchcszd1_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15", "16", "17", "18", "19", "20"});
+            this.tchcszd1_cb.Name = "tchcszd1_cb";
             this.tchcszd1_cb.Size = new System.Drawing.Size(48, 20);
             this.tchcszd1_cb.Text = "0";
-            this.tchcszd1_cb.Name = "tchcszd1_cb";
             // 
             // label5
             // 
             this.label5.AutoSize = true;
-            this.label5.Text = "至";
             this.label5.Name = "label5";
+            this.label5.Text = "至";
             // 
             // tchcszd2_cb
             // 
-            this.tchcszd2_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8",
-            "9",
-            "10",
-            "11",
-            "12",
-            "13",
-            "14",
-            "15",
-            "16",
-            "17",
-            "18",
-            "19",
-            "20",
-            "21",
-            "22",
-            "23",
-            "24",
-            "25",
-            "26",
-            "27",
-            "28",
-            "29",
-            "30"});
-            this.tchcszd2_cb.Size = new System.Drawing.Size(48, 20);
-            this.tchcszd2_cb.Text = "30";
+            this.tchcszd2_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15", "16", "17", "18", "19", "20"});
             this.tchcszd2_cb.Name = "tchcszd2_cb";
+            this.tchcszd2_cb.Size = new System.Drawing.Size(48, 20);
+            this.tchcszd2_cb.Text = "20";
             // 
             // tchcszdrc_cb
             // 
             this.tchcszdrc_cb.AutoSize = true;
-            this.tchcszdrc_cb.Text = "容错";
             this.tchcszdrc_cb.Name = "tchcszdrc_cb";
+            this.tchcszdrc_cb.Text = "容错";
             // 
             // tchcszdsqs_lab
             // 
@@ -2585,17 +2157,17 @@ namespace QLCWinner
             // 
             // tchcszdf1_btn
             // 
+            this.tchcszdf1_btn.Name = "tchcszdf1_btn";
             this.tchcszdf1_btn.Size = new System.Drawing.Size(24, 21);
             this.tchcszdf1_btn.Tag = "同出号次数最大";
             this.tchcszdf1_btn.Text = "?";
-            this.tchcszdf1_btn.Name = "tchcszdf1_btn";
             this.tchcszdf1_btn.Click += new System.EventHandler(this.f1_btn_Click);
             // 
             // tchcszxqy_cb
             // 
             this.tchcszxqy_cb.AutoSize = true;
-            this.tchcszxqy_cb.Text = "同出号次数最小";
             this.tchcszxqy_cb.Name = "tchcszxqy_cb";
+            this.tchcszxqy_cb.Text = "同出号次数最小";
             // 
             // flowLayoutPanel20
             // 
@@ -2604,96 +2176,33 @@ namespace QLCWinner
             this.flowLayoutPanel20.Controls.Add(this.tchcszx2_cb);
             this.flowLayoutPanel20.AutoSize = true;
             this.flowLayoutPanel20.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel20.WrapContents = false;
             this.flowLayoutPanel20.Name = "flowLayoutPanel20";
             // 
             // tchcszx1_cb
             // 
-            this.tchcszx1_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8",
-            "9",
-            "10",
-            "11",
-            "12",
-            "13",
-            "14",
-            "15",
-            "16",
-            "17",
-            "18",
-            "19",
-            "20",
-            "21",
-            "22",
-            "23",
-            "24",
-            "25",
-            "26",
-            "27",
-            "28",
-            "29",
-            "30"});
+            this.tchcszx1_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15", "16", "17", "18", "19", "20"});
+            this.tchcszx1_cb.Name = "tchcszx1_cb";
             this.tchcszx1_cb.Size = new System.Drawing.Size(48, 20);
             this.tchcszx1_cb.Text = "0";
-            this.tchcszx1_cb.Name = "tchcszx1_cb";
             // 
             // label14
             // 
             this.label14.AutoSize = true;
-            this.label14.Text = "至";
             this.label14.Name = "label14";
+            this.label14.Text = "至";
             // 
             // tchcszx2_cb
             // 
-            this.tchcszx2_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8",
-            "9",
-            "10",
-            "11",
-            "12",
-            "13",
-            "14",
-            "15",
-            "16",
-            "17",
-            "18",
-            "19",
-            "20",
-            "21",
-            "22",
-            "23",
-            "24",
-            "25",
-            "26",
-            "27",
-            "28",
-            "29",
-            "30"});
-            this.tchcszx2_cb.Size = new System.Drawing.Size(48, 20);
-            this.tchcszx2_cb.Text = "30";
+            this.tchcszx2_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15", "16", "17", "18", "19", "20"});
             this.tchcszx2_cb.Name = "tchcszx2_cb";
+            this.tchcszx2_cb.Size = new System.Drawing.Size(48, 20);
+            this.tchcszx2_cb.Text = "20";
             // 
             // tchcszxrc_cb
             // 
             this.tchcszxrc_cb.AutoSize = true;
-            this.tchcszxrc_cb.Text = "容错";
             this.tchcszxrc_cb.Name = "tchcszxrc_cb";
+            this.tchcszxrc_cb.Text = "容错";
             // 
             // tchcszxsqs_lab
             // 
@@ -2702,17 +2211,17 @@ namespace QLCWinner
             // 
             // tchcszxf1_btn
             // 
+            this.tchcszxf1_btn.Name = "tchcszxf1_btn";
             this.tchcszxf1_btn.Size = new System.Drawing.Size(24, 21);
             this.tchcszxf1_btn.Tag = "同出号次数最小";
             this.tchcszxf1_btn.Text = "?";
-            this.tchcszxf1_btn.Name = "tchcszxf1_btn";
             this.tchcszxf1_btn.Click += new System.EventHandler(this.f1_btn_Click);
             // 
             // szh1qy_cb
             // 
             this.szh1qy_cb.AutoSize = true;
-            this.szh1qy_cb.Text = "四组号1";
             this.szh1qy_cb.Name = "szh1qy_cb";
+            this.szh1qy_cb.Text = "四组号1";
             // 
             // flowLayoutPanel15
             // 
@@ -2721,52 +2230,33 @@ namespace QLCWinner
             this.flowLayoutPanel15.Controls.Add(this.szh12_cb);
             this.flowLayoutPanel15.AutoSize = true;
             this.flowLayoutPanel15.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel15.WrapContents = false;
             this.flowLayoutPanel15.Name = "flowLayoutPanel15";
             // 
             // szh11_cb
             // 
-            this.szh11_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.szh11_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.szh11_cb.Name = "szh11_cb";
             this.szh11_cb.Size = new System.Drawing.Size(48, 20);
             this.szh11_cb.Text = "0";
-            this.szh11_cb.Name = "szh11_cb";
             // 
             // label7
             // 
             this.label7.AutoSize = true;
-            this.label7.Text = "至";
             this.label7.Name = "label7";
+            this.label7.Text = "至";
             // 
             // szh12_cb
             // 
-            this.szh12_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.szh12_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.szh12_cb.Name = "szh12_cb";
             this.szh12_cb.Size = new System.Drawing.Size(48, 20);
             this.szh12_cb.Text = "8";
-            this.szh12_cb.Name = "szh12_cb";
             // 
             // szh1rc_cb
             // 
             this.szh1rc_cb.AutoSize = true;
-            this.szh1rc_cb.Text = "容错";
             this.szh1rc_cb.Name = "szh1rc_cb";
+            this.szh1rc_cb.Text = "容错";
             // 
             // szh1sqs_lab
             // 
@@ -2775,17 +2265,17 @@ namespace QLCWinner
             // 
             // szh1f1_btn
             // 
+            this.szh1f1_btn.Name = "szh1f1_btn";
             this.szh1f1_btn.Size = new System.Drawing.Size(24, 21);
             this.szh1f1_btn.Tag = "四组号";
             this.szh1f1_btn.Text = "?";
-            this.szh1f1_btn.Name = "szh1f1_btn";
             this.szh1f1_btn.Click += new System.EventHandler(this.f1_btn_Click);
             // 
             // szh2qy_cb
             // 
             this.szh2qy_cb.AutoSize = true;
-            this.szh2qy_cb.Text = "四组号2";
             this.szh2qy_cb.Name = "szh2qy_cb";
+            this.szh2qy_cb.Text = "四组号2";
             // 
             // flowLayoutPanel16
             // 
@@ -2794,52 +2284,33 @@ namespace QLCWinner
             this.flowLayoutPanel16.Controls.Add(this.szh22_cb);
             this.flowLayoutPanel16.AutoSize = true;
             this.flowLayoutPanel16.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel16.WrapContents = false;
             this.flowLayoutPanel16.Name = "flowLayoutPanel16";
             // 
             // szh21_cb
             // 
-            this.szh21_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.szh21_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.szh21_cb.Name = "szh21_cb";
             this.szh21_cb.Size = new System.Drawing.Size(48, 20);
             this.szh21_cb.Text = "0";
-            this.szh21_cb.Name = "szh21_cb";
             // 
             // label8
             // 
             this.label8.AutoSize = true;
-            this.label8.Text = "至";
             this.label8.Name = "label8";
+            this.label8.Text = "至";
             // 
             // szh22_cb
             // 
-            this.szh22_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.szh22_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.szh22_cb.Name = "szh22_cb";
             this.szh22_cb.Size = new System.Drawing.Size(48, 20);
             this.szh22_cb.Text = "8";
-            this.szh22_cb.Name = "szh22_cb";
             // 
             // szh2rc_cb
             // 
             this.szh2rc_cb.AutoSize = true;
-            this.szh2rc_cb.Text = "容错";
             this.szh2rc_cb.Name = "szh2rc_cb";
+            this.szh2rc_cb.Text = "容错";
             // 
             // szh2sqs_lab
             // 
@@ -2848,17 +2319,17 @@ namespace QLCWinner
             // 
             // szh2f1_btn
             // 
+            this.szh2f1_btn.Name = "szh2f1_btn";
             this.szh2f1_btn.Size = new System.Drawing.Size(24, 21);
             this.szh2f1_btn.Tag = "四组号";
             this.szh2f1_btn.Text = "?";
-            this.szh2f1_btn.Name = "szh2f1_btn";
             this.szh2f1_btn.Click += new System.EventHandler(this.f1_btn_Click);
             // 
             // szh3qy_cb
             // 
             this.szh3qy_cb.AutoSize = true;
-            this.szh3qy_cb.Text = "四组号3";
             this.szh3qy_cb.Name = "szh3qy_cb";
+            this.szh3qy_cb.Text = "四组号3";
             // 
             // flowLayoutPanel17
             // 
@@ -2867,52 +2338,33 @@ namespace QLCWinner
             this.flowLayoutPanel17.Controls.Add(this.szh32_cb);
             this.flowLayoutPanel17.AutoSize = true;
             this.flowLayoutPanel17.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel17.WrapContents = false;
             this.flowLayoutPanel17.Name = "flowLayoutPanel17";
             // 
             // szh31_cb
             // 
-            this.szh31_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.szh31_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.szh31_cb.Name = "szh31_cb";
             this.szh31_cb.Size = new System.Drawing.Size(48, 20);
             this.szh31_cb.Text = "0";
-            this.szh31_cb.Name = "szh31_cb";
             // 
             // label10
             // 
             this.label10.AutoSize = true;
-            this.label10.Text = "至";
             this.label10.Name = "label10";
+            this.label10.Text = "至";
             // 
             // szh32_cb
             // 
-            this.szh32_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.szh32_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.szh32_cb.Name = "szh32_cb";
             this.szh32_cb.Size = new System.Drawing.Size(48, 20);
             this.szh32_cb.Text = "8";
-            this.szh32_cb.Name = "szh32_cb";
             // 
             // szh3rc_cb
             // 
             this.szh3rc_cb.AutoSize = true;
-            this.szh3rc_cb.Text = "容错";
             this.szh3rc_cb.Name = "szh3rc_cb";
+            this.szh3rc_cb.Text = "容错";
             // 
             // szh3sqs_lab
             // 
@@ -2921,17 +2373,17 @@ namespace QLCWinner
             // 
             // szh3f1_btn
             // 
+            this.szh3f1_btn.Name = "szh3f1_btn";
             this.szh3f1_btn.Size = new System.Drawing.Size(24, 21);
             this.szh3f1_btn.Tag = "四组号";
             this.szh3f1_btn.Text = "?";
-            this.szh3f1_btn.Name = "szh3f1_btn";
             this.szh3f1_btn.Click += new System.EventHandler(this.f1_btn_Click);
             // 
             // szh4qy_cb
             // 
             this.szh4qy_cb.AutoSize = true;
-            this.szh4qy_cb.Text = "四组号4";
             this.szh4qy_cb.Name = "szh4qy_cb";
+            this.szh4qy_cb.Text = "四组号4";
             // 
             // flowLayoutPanel18
             // 
@@ -2940,52 +2392,33 @@ namespace QLCWinner
             this.flowLayoutPanel18.Controls.Add(this.szh42_cb);
             this.flowLayoutPanel18.AutoSize = true;
             this.flowLayoutPanel18.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel18.WrapContents = false;
             this.flowLayoutPanel18.Name = "flowLayoutPanel18";
             // 
             // szh41_cb
             // 
-            this.szh41_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.szh41_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.szh41_cb.Name = "szh41_cb";
             this.szh41_cb.Size = new System.Drawing.Size(48, 20);
             this.szh41_cb.Text = "0";
-            this.szh41_cb.Name = "szh41_cb";
             // 
             // label11
             // 
             this.label11.AutoSize = true;
-            this.label11.Text = "至";
             this.label11.Name = "label11";
+            this.label11.Text = "至";
             // 
             // szh42_cb
             // 
-            this.szh42_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.szh42_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
+            this.szh42_cb.Name = "szh42_cb";
             this.szh42_cb.Size = new System.Drawing.Size(48, 20);
             this.szh42_cb.Text = "8";
-            this.szh42_cb.Name = "szh42_cb";
             // 
             // szh4rc_cb
             // 
             this.szh4rc_cb.AutoSize = true;
-            this.szh4rc_cb.Text = "容错";
             this.szh4rc_cb.Name = "szh4rc_cb";
+            this.szh4rc_cb.Text = "容错";
             // 
             // szh4sqs_lab
             // 
@@ -2994,17 +2427,17 @@ namespace QLCWinner
             // 
             // szh4f1_btn
             // 
+            this.szh4f1_btn.Name = "szh4f1_btn";
             this.szh4f1_btn.Size = new System.Drawing.Size(24, 21);
             this.szh4f1_btn.Tag = "四组号";
             this.szh4f1_btn.Text = "?";
-            this.szh4f1_btn.Name = "szh4f1_btn";
             this.szh4f1_btn.Click += new System.EventHandler(this.f1_btn_Click);
             // 
             // ojbqy_cb
             // 
             this.ojbqy_cb.AutoSize = true;
-            this.ojbqy_cb.Text = "偶奇比";
             this.ojbqy_cb.Name = "ojbqy_cb";
+            this.ojbqy_cb.Text = "偶奇比";
             // 
             // flowLayoutPanel21
             // 
@@ -3012,26 +2445,26 @@ namespace QLCWinner
             this.flowLayoutPanel21.Controls.Add(this.oujibi_tb);
             this.flowLayoutPanel21.AutoSize = true;
             this.flowLayoutPanel21.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel21.WrapContents = false;
             this.flowLayoutPanel21.Name = "flowLayoutPanel21";
+            this.flowLayoutPanel21.WrapContents = false;
             // 
             // label4
             // 
             this.label4.AutoSize = true;
-            this.label4.Text = "包含:";
             this.label4.Name = "label4";
+            this.label4.Text = "包含:";
             // 
             // oujibi_tb
             // 
+            this.oujibi_tb.Name = "oujibi_tb";
             this.oujibi_tb.Size = new System.Drawing.Size(150, 21);
             this.oujibi_tb.Text = "26 35 44 53 62";
-            this.oujibi_tb.Name = "oujibi_tb";
             // 
             // ojbrc_cb
             // 
             this.ojbrc_cb.AutoSize = true;
-            this.ojbrc_cb.Text = "容错";
             this.ojbrc_cb.Name = "ojbrc_cb";
+            this.ojbrc_cb.Text = "容错";
             // 
             // ojbsqs_lab
             // 
@@ -3040,17 +2473,17 @@ namespace QLCWinner
             // 
             // ojbf1_btn
             // 
+            this.ojbf1_btn.Name = "ojbf1_btn";
             this.ojbf1_btn.Size = new System.Drawing.Size(24, 21);
             this.ojbf1_btn.Tag = "偶奇比";
             this.ojbf1_btn.Text = "?";
-            this.ojbf1_btn.Name = "ojbf1_btn";
             this.ojbf1_btn.Click += new System.EventHandler(this.f1_btn_Click);
             // 
             // qjbqy_cb
             // 
             this.qjbqy_cb.AutoSize = true;
-            this.qjbqy_cb.Text = "区间比";
             this.qjbqy_cb.Name = "qjbqy_cb";
+            this.qjbqy_cb.Text = "区间比";
             // 
             // flowLayoutPanel22
             // 
@@ -3058,26 +2491,26 @@ namespace QLCWinner
             this.flowLayoutPanel22.Controls.Add(this.qujianbi_tb);
             this.flowLayoutPanel22.AutoSize = true;
             this.flowLayoutPanel22.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel22.WrapContents = false;
             this.flowLayoutPanel22.Name = "flowLayoutPanel22";
+            this.flowLayoutPanel22.WrapContents = false;
             // 
             // label17
             // 
             this.label17.AutoSize = true;
-            this.label17.Text = "包含:";
             this.label17.Name = "label17";
+            this.label17.Text = "包含:";
             // 
             // qujianbi_tb
             // 
+            this.qujianbi_tb.Name = "qujianbi_tb";
             this.qujianbi_tb.Size = new System.Drawing.Size(150, 21);
             this.qujianbi_tb.Text = "134 143 224 233 242 314 323 332 341 413 422 431";
-            this.qujianbi_tb.Name = "qujianbi_tb";
             // 
             // qjbrc_cb
             // 
             this.qjbrc_cb.AutoSize = true;
-            this.qjbrc_cb.Text = "容错";
             this.qjbrc_cb.Name = "qjbrc_cb";
+            this.qjbrc_cb.Text = "容错";
             // 
             // qjbsqs_lab
             // 
@@ -3086,17 +2519,17 @@ namespace QLCWinner
             // 
             // qjbf1_btn
             // 
+            this.qjbf1_btn.Name = "qjbf1_btn";
             this.qjbf1_btn.Size = new System.Drawing.Size(24, 21);
             this.qjbf1_btn.Tag = "区间比";
             this.qjbf1_btn.Text = "?";
-            this.qjbf1_btn.Name = "qjbf1_btn";
             this.qjbf1_btn.Click += new System.EventHandler(this.f1_btn_Click);
             // 
             // ztrcqy_cb
             // 
             this.ztrcqy_cb.AutoSize = true;
-            this.ztrcqy_cb.Text = "总容错";
             this.ztrcqy_cb.Name = "ztrcqy_cb";
+            this.ztrcqy_cb.Text = "总容错";
             // 
             // flowLayoutPanel23
             // 
@@ -3105,101 +2538,71 @@ namespace QLCWinner
             this.flowLayoutPanel23.Controls.Add(this.ztrcs2_cb);
             this.flowLayoutPanel23.AutoSize = true;
             this.flowLayoutPanel23.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.flowLayoutPanel23.WrapContents = false;
             this.flowLayoutPanel23.Name = "flowLayoutPanel23";
             // 
             // ztrcs1_cb
             // 
-            this.ztrcs1_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8",
-            "9",
-            "10"});
+            this.ztrcs1_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10"});
+            this.ztrcs1_cb.Name = "ztrcs1_cb";
             this.ztrcs1_cb.Size = new System.Drawing.Size(48, 20);
             this.ztrcs1_cb.Text = "0";
-            this.ztrcs1_cb.Name = "ztrcs1_cb";
             // 
             // label94
             // 
             this.label94.AutoSize = true;
-            this.label94.Text = "至";
             this.label94.Name = "label94";
+            this.label94.Text = "至";
             // 
             // ztrcs2_cb
             // 
-            this.ztrcs2_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8",
-            "9",
-            "10"});
+            this.ztrcs2_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10"});
+            this.ztrcs2_cb.Name = "ztrcs2_cb";
             this.ztrcs2_cb.Size = new System.Drawing.Size(48, 20);
             this.ztrcs2_cb.Text = "2";
-            this.ztrcs2_cb.Name = "ztrcs2_cb";
             // 
             // label30
             // 
             this.label30.AutoSize = true;
-            this.label30.Text = "智能期数:";
             this.label30.Name = "label30";
+            this.label30.Text = "智能期数:";
             // 
             // znqs_cb
             // 
-            this.znqs_cb.Items.AddRange(new object[] {
-            "3",
-            "5",
-            "10",
-            "20",
-            "30",
-            "50",
-            "100"});
+            this.znqs_cb.Items.AddRange(new object[] {"3", "5", "10", "20", "30", "50", "100"});
+            this.znqs_cb.Name = "znqs_cb";
             this.znqs_cb.Size = new System.Drawing.Size(60, 20);
             this.znqs_cb.Text = "30";
-            this.znqs_cb.Name = "znqs_cb";
             this.znqs_cb.SelectedIndexChanged += new System.EventHandler(this.znqs_cb_SelectedIndexChanged);
             // 
             // zntj_btn
             // 
-            this.zntj_btn.Text = "智能统计";
             this.zntj_btn.Name = "zntj_btn";
+            this.zntj_btn.Text = "智能统计";
             this.zntj_btn.Click += new System.EventHandler(this.zntj_btn_Click);
             this.zntj_btn.MouseEnter += new System.EventHandler(this.zntj_btn_MouseEnter);
             // 
             // fwzh_btn
             // 
-            this.fwzh_btn.Text = "范围组合";
             this.fwzh_btn.Name = "fwzh_btn";
+            this.fwzh_btn.Text = "范围组合";
             this.fwzh_btn.Click += new System.EventHandler(this.fwzh_btn_Click);
             // 
             // dqwn_btn
             // 
-            this.dqwn_btn.Text = "读取条件";
             this.dqwn_btn.Name = "dqwn_btn";
+            this.dqwn_btn.Text = "读取条件";
             this.dqwn_btn.Click += new System.EventHandler(this.dqwn_btn_Click);
             // 
             // bcwn_btn
             // 
-            this.bcwn_btn.Text = "保存条件";
             this.bcwn_btn.Name = "bcwn_btn";
+            this.bcwn_btn.Text = "保存条件";
             this.bcwn_btn.Click += new System.EventHandler(this.bcwn_btn_Click);
             // 
             // tjks_btn
             // 
-            this.tjks_btn.Text = "条件开始";
             this.tjks_btn.Name = "tjks_btn";
+            this.tjks_btn.Text = "条件开始";
             this.tjks_btn.Click += new System.EventHandler(this.tjks_btn_Click);
             this.tjks_btn.MouseEnter += new System.EventHandler(this.tjks_btn_MouseEnter);
             // 
@@ -3208,39 +2611,39 @@ namespace QLCWinner
             this.rjzql_tp.Controls.Add(this.groupBox7);
             this.rjzql_tp.Controls.Add(this.groupBox9);
             this.rjzql_tp.Controls.Add(this.groupBox6);
-            this.rjzql_tp.Text = "规律准确率";
             this.rjzql_tp.Name = "rjzql_tp";
+            this.rjzql_tp.Text = "规律准确率";
             // 
             // groupBox7
             // 
             this.groupBox7.Controls.Add(this.zhunquelv_dgv);
             this.groupBox7.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.groupBox7.Text = "准确率";
             this.groupBox7.Name = "groupBox7";
+            this.groupBox7.Text = "准确率";
             // 
             // zhunquelv_dgv
             // 
             this.zhunquelv_dgv.AllowUserToAddRows = false;
             this.zhunquelv_dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.zhunquelv_dgv.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.zhunquelv_dgv.ReadOnly = true;
             this.zhunquelv_dgv.Name = "zhunquelv_dgv";
+            this.zhunquelv_dgv.ReadOnly = true;
             // 
             // groupBox9
             // 
             this.groupBox9.Controls.Add(this.chajutongji_dgv);
             this.groupBox9.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.groupBox9.Name = "groupBox9";
             this.groupBox9.Size = new System.Drawing.Size(200, 220);
             this.groupBox9.Text = "差距统计";
-            this.groupBox9.Name = "groupBox9";
             // 
             // chajutongji_dgv
             // 
             this.chajutongji_dgv.AllowUserToAddRows = false;
             this.chajutongji_dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.chajutongji_dgv.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.chajutongji_dgv.ReadOnly = true;
             this.chajutongji_dgv.Name = "chajutongji_dgv";
+            this.chajutongji_dgv.ReadOnly = true;
             // 
             // groupBox6
             // 
@@ -3250,89 +2653,62 @@ namespace QLCWinner
             this.groupBox6.Controls.Add(this.guilvtiaojianshu_cb);
             this.groupBox6.Controls.Add(this.zhunquelv_btn);
             this.groupBox6.Dock = System.Windows.Forms.DockStyle.Top;
+            this.groupBox6.Name = "groupBox6";
             this.groupBox6.Size = new System.Drawing.Size(200, 48);
             this.groupBox6.Text = "规律准确率";
-            this.groupBox6.Name = "groupBox6";
             // 
             // label25
             // 
             this.label25.AutoSize = true;
             this.label25.Location = new System.Drawing.Point(8, 20);
-            this.label25.Text = "规律名称:";
             this.label25.Name = "label25";
+            this.label25.Text = "规律名称:";
             // 
             // guilvming_cb
             // 
-            this.guilvming_cb.Items.AddRange(new object[] {
-            "12红",
-            "质数",
-            "和值",
-            "外圈",
-            "同尾",
-            "红杀",
-            "蓝杀",
-            "总数和",
-            "前5期数",
-            "前5同期数",
-            "最大相同数",
-            "合值杀6号",
-            "相同日期数",
-            "同出号次数最大",
-            "同出号次数最小",
-            "四组号",
-            "偶奇比",
-            "区间比"});
+            this.guilvming_cb.Items.AddRange(new object[] {"12红", "质数", "和值", "外圈", "同尾", "红杀", "蓝杀", "总数和", "前5期数", "前5同期数", "最大相同数", "合值杀6号", "相同日期数", "同出号次数最大", "同出号次数最小", "四组号", "偶奇比", "区间比"});
             this.guilvming_cb.Location = new System.Drawing.Point(71, 16);
+            this.guilvming_cb.Name = "guilvming_cb";
             this.guilvming_cb.Size = new System.Drawing.Size(120, 21);
             this.guilvming_cb.Text = "12红";
-            this.guilvming_cb.Name = "guilvming_cb";
             // 
             // label24
             // 
             this.label24.AutoSize = true;
             this.label24.Location = new System.Drawing.Point(197, 20);
-            this.label24.Text = "规律值:";
             this.label24.Name = "label24";
+            this.label24.Text = "规律值:";
             // 
             // guilvtiaojianshu_cb
             // 
-            this.guilvtiaojianshu_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.guilvtiaojianshu_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
             this.guilvtiaojianshu_cb.Location = new System.Drawing.Point(248, 16);
+            this.guilvtiaojianshu_cb.Name = "guilvtiaojianshu_cb";
             this.guilvtiaojianshu_cb.Size = new System.Drawing.Size(60, 21);
             this.guilvtiaojianshu_cb.Text = "3";
-            this.guilvtiaojianshu_cb.Name = "guilvtiaojianshu_cb";
             // 
             // zhunquelv_btn
             // 
             this.zhunquelv_btn.Location = new System.Drawing.Point(314, 16);
+            this.zhunquelv_btn.Name = "zhunquelv_btn";
             this.zhunquelv_btn.Size = new System.Drawing.Size(75, 23);
             this.zhunquelv_btn.Text = "统计";
-            this.zhunquelv_btn.Name = "zhunquelv_btn";
             this.zhunquelv_btn.Click += new System.EventHandler(this.zhunquelv_btn_Click);
             // 
             // hqchglss_tp
             // 
             this.hqchglss_tp.Controls.Add(this.hqchglss_dgv);
             this.hqchglss_tp.Controls.Add(this.groupBox10);
-            this.hqchglss_tp.Text = "规律缩水";
             this.hqchglss_tp.Name = "hqchglss_tp";
+            this.hqchglss_tp.Text = "规律缩水";
             // 
             // hqchglss_dgv
             // 
             this.hqchglss_dgv.AllowUserToAddRows = false;
             this.hqchglss_dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.hqchglss_dgv.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.hqchglss_dgv.ReadOnly = true;
             this.hqchglss_dgv.Name = "hqchglss_dgv";
+            this.hqchglss_dgv.ReadOnly = true;
             // 
             // groupBox10
             // 
@@ -3340,35 +2716,31 @@ namespace QLCWinner
             this.groupBox10.Controls.Add(this.sql_txt);
             this.groupBox10.Controls.Add(this.sql_btn);
             this.groupBox10.Dock = System.Windows.Forms.DockStyle.Top;
+            this.groupBox10.Name = "groupBox10";
             this.groupBox10.Size = new System.Drawing.Size(200, 48);
             this.groupBox10.Text = "规律缩水";
-            this.groupBox10.Name = "groupBox10";
             // 
             // label34
             // 
             this.label34.AutoSize = true;
             this.label34.Location = new System.Drawing.Point(8, 20);
-            this.label34.Text = "SQL语句:";
             this.label34.Name = "label34";
+            this.label34.Text = "SQL语句:";
             // 
             // sql_txt
             // 
-            this.sql_txt.Items.AddRange(new object[] {
-            "select * from [规律] order by [期号] desc",
-            "select top 30 [期号],[号码],[12红],[质数],[和值],[总数和] from [规律] order by [期号] desc",
-            "select * from [规律] where [12红]='3' and [质数]='2' order by [期号] asc",
-            "select [偶奇比],count(*) as [次数] from [规律] group by [偶奇比] order by count(*) desc"});
+            this.sql_txt.Items.AddRange(new object[] {"select * from [规律] order by [期号] desc", "select top 30 [期号],[号码],[12红],[质数],[和值],[总数和] from [规律] order by [期号] desc", "select * from [规律] where [12红]='3' and [质数]='2' order by [期号] asc", "select [偶奇比],count(*) as [次数] from [规律] group by [偶奇比] order by count(*) desc"});
             this.sql_txt.Location = new System.Drawing.Point(68, 16);
+            this.sql_txt.Name = "sql_txt";
             this.sql_txt.Size = new System.Drawing.Size(640, 21);
             this.sql_txt.Text = "select * from [规律] order by [期号] desc";
-            this.sql_txt.Name = "sql_txt";
             // 
             // sql_btn
             // 
             this.sql_btn.Location = new System.Drawing.Point(714, 16);
+            this.sql_btn.Name = "sql_btn";
             this.sql_btn.Size = new System.Drawing.Size(75, 23);
             this.sql_btn.Text = "执行";
-            this.sql_btn.Name = "sql_btn";
             this.sql_btn.Click += new System.EventHandler(this.sql_btn_Click);
             this.sql_btn.MouseEnter += new System.EventHandler(this.sql_btn_MouseEnter);
             // 
@@ -3376,16 +2748,16 @@ namespace QLCWinner
             // 
             this.tjzql_tp.Controls.Add(this.tiaojianzhunquelv_dgv);
             this.tjzql_tp.Controls.Add(this.groupBox15);
-            this.tjzql_tp.Text = "条件准确率";
             this.tjzql_tp.Name = "tjzql_tp";
+            this.tjzql_tp.Text = "条件准确率";
             // 
             // tiaojianzhunquelv_dgv
             // 
             this.tiaojianzhunquelv_dgv.AllowUserToAddRows = false;
             this.tiaojianzhunquelv_dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.tiaojianzhunquelv_dgv.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tiaojianzhunquelv_dgv.ReadOnly = true;
             this.tiaojianzhunquelv_dgv.Name = "tiaojianzhunquelv_dgv";
+            this.tiaojianzhunquelv_dgv.ReadOnly = true;
             // 
             // groupBox15
             // 
@@ -3400,37 +2772,37 @@ namespace QLCWinner
             this.groupBox15.Controls.Add(this.tiaojianguilvmchengzhi_cb);
             this.groupBox15.Controls.Add(this.tiaojianguilvqiyong_cb);
             this.groupBox15.Dock = System.Windows.Forms.DockStyle.Top;
+            this.groupBox15.Name = "groupBox15";
             this.groupBox15.Size = new System.Drawing.Size(200, 74);
             this.groupBox15.Text = "条件准确率";
-            this.groupBox15.Name = "groupBox15";
             // 
             // label55
             // 
             this.label55.AutoSize = true;
             this.label55.Location = new System.Drawing.Point(8, 20);
-            this.label55.Text = "条件文件:";
             this.label55.Name = "label55";
+            this.label55.Text = "条件文件:";
             // 
             // tiaojianpath_txt
             // 
             this.tiaojianpath_txt.Location = new System.Drawing.Point(71, 16);
-            this.tiaojianpath_txt.Size = new System.Drawing.Size(300, 21);
             this.tiaojianpath_txt.Name = "tiaojianpath_txt";
+            this.tiaojianpath_txt.Size = new System.Drawing.Size(300, 21);
             // 
             // tiaojiankaishi_btn
             // 
             this.tiaojiankaishi_btn.Location = new System.Drawing.Point(377, 16);
+            this.tiaojiankaishi_btn.Name = "tiaojiankaishi_btn";
             this.tiaojiankaishi_btn.Size = new System.Drawing.Size(130, 23);
             this.tiaojiankaishi_btn.Text = "选择条件文件并开始";
-            this.tiaojiankaishi_btn.Name = "tiaojiankaishi_btn";
             this.tiaojiankaishi_btn.Click += new System.EventHandler(this.tiaojiankaishi_btn_Click);
             // 
             // label51
             // 
             this.label51.AutoSize = true;
             this.label51.Location = new System.Drawing.Point(513, 20);
-            this.label51.Text = "进度:";
             this.label51.Name = "label51";
+            this.label51.Text = "进度:";
             // 
             // tiaojianduibijindu_lb
             // 
@@ -3442,74 +2814,47 @@ namespace QLCWinner
             // 
             this.label57.AutoSize = true;
             this.label57.Location = new System.Drawing.Point(8, 48);
-            this.label57.Text = "规律名称:";
             this.label57.Name = "label57";
+            this.label57.Text = "规律名称:";
             // 
             // tiaojianguilvmcheng_cb
             // 
-            this.tiaojianguilvmcheng_cb.Items.AddRange(new object[] {
-            "12红",
-            "质数",
-            "和值",
-            "外圈",
-            "同尾",
-            "红杀",
-            "蓝杀",
-            "总数和",
-            "前5期数",
-            "前5同期数",
-            "最大相同数",
-            "合值杀6号",
-            "相同日期数",
-            "同出号次数最大",
-            "同出号次数最小",
-            "四组号",
-            "偶奇比",
-            "区间比"});
+            this.tiaojianguilvmcheng_cb.Items.AddRange(new object[] {"12红", "质数", "和值", "外圈", "同尾", "红杀", "蓝杀", "总数和", "前5期数", "前5同期数", "最大相同数", "合值杀6号", "相同日期数", "同出号次数最大", "同出号次数最小", "四组号", "偶奇比", "区间比"});
             this.tiaojianguilvmcheng_cb.Location = new System.Drawing.Point(71, 44);
+            this.tiaojianguilvmcheng_cb.Name = "tiaojianguilvmcheng_cb";
             this.tiaojianguilvmcheng_cb.Size = new System.Drawing.Size(120, 21);
             this.tiaojianguilvmcheng_cb.Text = "12红";
-            this.tiaojianguilvmcheng_cb.Name = "tiaojianguilvmcheng_cb";
             // 
             // label56
             // 
             this.label56.AutoSize = true;
             this.label56.Location = new System.Drawing.Point(197, 48);
-            this.label56.Text = "规律值:";
             this.label56.Name = "label56";
+            this.label56.Text = "规律值:";
             // 
             // tiaojianguilvmchengzhi_cb
             // 
-            this.tiaojianguilvmchengzhi_cb.Items.AddRange(new object[] {
-            "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
+            this.tiaojianguilvmchengzhi_cb.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8"});
             this.tiaojianguilvmchengzhi_cb.Location = new System.Drawing.Point(248, 44);
+            this.tiaojianguilvmchengzhi_cb.Name = "tiaojianguilvmchengzhi_cb";
             this.tiaojianguilvmchengzhi_cb.Size = new System.Drawing.Size(60, 21);
             this.tiaojianguilvmchengzhi_cb.Text = "3";
-            this.tiaojianguilvmchengzhi_cb.Name = "tiaojianguilvmchengzhi_cb";
             // 
             // tiaojianguilvqiyong_cb
             // 
             this.tiaojianguilvqiyong_cb.AutoSize = true;
             this.tiaojianguilvqiyong_cb.Location = new System.Drawing.Point(400, 46);
-            this.tiaojianguilvqiyong_cb.Text = "只看此规律值的期";
             this.tiaojianguilvqiyong_cb.Name = "tiaojianguilvqiyong_cb";
+            this.tiaojianguilvqiyong_cb.Text = "只看此规律值的期";
             // 
             // pictureBox1
             // 
             this.pictureBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.pictureBox1.Image = global::QLCWinner.Properties.Resources.logo;
             this.pictureBox1.Location = new System.Drawing.Point(1066, 29);
+            this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(22, 22);
             this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
             this.pictureBox1.MouseEnter += new System.EventHandler(this.pictureBox1_MouseEnter);
             // 
@@ -3518,10 +2863,10 @@ namespace QLCWinner
             this.gongao_lab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.gongao_lab.AutoEllipsis = true;
             this.gongao_lab.Location = new System.Drawing.Point(640, 33);
+            this.gongao_lab.Name = "gongao_lab";
             this.gongao_lab.Size = new System.Drawing.Size(420, 16);
             this.gongao_lab.Text = "最新公告：正在获取……";
             this.gongao_lab.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.gongao_lab.Name = "gongao_lab";
             this.gongao_lab.Click += new System.EventHandler(this.gongao_lab_Click);
             this.gongao_lab.MouseEnter += new System.EventHandler(this.gongao_lab_MouseEnter);
             // 
@@ -3541,14 +2886,14 @@ namespace QLCWinner
             // 
             // 打开主窗口ToolStripMenuItem
             // 
-            this.打开主窗口ToolStripMenuItem.Text = "打开主窗口";
             this.打开主窗口ToolStripMenuItem.Name = "打开主窗口ToolStripMenuItem";
+            this.打开主窗口ToolStripMenuItem.Text = "打开主窗口";
             this.打开主窗口ToolStripMenuItem.Click += new System.EventHandler(this.打开主窗口ToolStripMenuItem_Click);
             // 
             // 访问官网ToolStripMenuItem
             // 
-            this.访问官网ToolStripMenuItem.Text = "访问官网";
             this.访问官网ToolStripMenuItem.Name = "访问官网ToolStripMenuItem";
+            this.访问官网ToolStripMenuItem.Text = "访问官网";
             this.访问官网ToolStripMenuItem.Click += new System.EventHandler(this.访问官网ToolStripMenuItem_Click);
             // 
             // toolStripSeparator1
@@ -3557,8 +2902,8 @@ namespace QLCWinner
             // 
             // 关于软件ToolStripMenuItem
             // 
-            this.关于软件ToolStripMenuItem.Text = "关于软件";
             this.关于软件ToolStripMenuItem.Name = "关于软件ToolStripMenuItem";
+            this.关于软件ToolStripMenuItem.Text = "关于软件";
             this.关于软件ToolStripMenuItem.Click += new System.EventHandler(this.关于软件ToolStripMenuItem_Click);
             // 
             // toolStripSeparator2
@@ -3567,14 +2912,14 @@ namespace QLCWinner
             // 
             // 联系客服ToolStripMenuItem
             // 
-            this.联系客服ToolStripMenuItem.Text = "联系客服";
             this.联系客服ToolStripMenuItem.Name = "联系客服ToolStripMenuItem";
+            this.联系客服ToolStripMenuItem.Text = "联系客服";
             this.联系客服ToolStripMenuItem.Click += new System.EventHandler(this.联系客服ToolStripMenuItem_Click);
             // 
             // 加入官网QQ群ToolStripMenuItem
             // 
-            this.加入官网QQ群ToolStripMenuItem.Text = "加入官网QQ群";
             this.加入官网QQ群ToolStripMenuItem.Name = "加入官网QQ群ToolStripMenuItem";
+            this.加入官网QQ群ToolStripMenuItem.Text = "加入官网QQ群";
             this.加入官网QQ群ToolStripMenuItem.Click += new System.EventHandler(this.加入官网QQ群ToolStripMenuItem_Click);
             // 
             // toolStripSeparator3
@@ -3583,8 +2928,8 @@ namespace QLCWinner
             // 
             // 退出软件ToolStripMenuItem
             // 
-            this.退出软件ToolStripMenuItem.Text = "退出软件";
             this.退出软件ToolStripMenuItem.Name = "退出软件ToolStripMenuItem";
+            this.退出软件ToolStripMenuItem.Text = "退出软件";
             this.退出软件ToolStripMenuItem.Click += new System.EventHandler(this.退出软件ToolStripMenuItem_Click);
             // 
             // notifyIcon1
