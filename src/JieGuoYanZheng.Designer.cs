@@ -70,7 +70,7 @@ namespace QLCWinner
             // 
             // yanzheng_btn
             // 
-            this.yanzheng_btn.Location = new System.Drawing.Point(268, 40);
+            this.yanzheng_btn.Location = new System.Drawing.Point(587, 40);
             this.yanzheng_btn.Name = "yanzheng_btn";
             this.yanzheng_btn.Size = new System.Drawing.Size(98, 23);
             this.yanzheng_btn.TabIndex = 3;
@@ -92,7 +92,7 @@ namespace QLCWinner
             // result_dgv
             // 
             this.result_dgv.AllowUserToAddRows = false;
-            this.result_dgv.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.result_dgv.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.result_dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.result_dgv.Dock = System.Windows.Forms.DockStyle.Fill;
             this.result_dgv.Location = new System.Drawing.Point(3, 17);

@@ -219,7 +219,7 @@ namespace QLCWinner
             // zhunquelv_dgv
             // 
             this.zhunquelv_dgv.AllowUserToAddRows = false;
-            this.zhunquelv_dgv.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.zhunquelv_dgv.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.zhunquelv_dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.zhunquelv_dgv.Dock = System.Windows.Forms.DockStyle.Fill;
             this.zhunquelv_dgv.Location = new System.Drawing.Point(3, 17);

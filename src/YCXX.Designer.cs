@@ -35,7 +35,7 @@ namespace QLCWinner
             // yuce_dgv
             // 
             this.yuce_dgv.AllowUserToAddRows = false;
-            this.yuce_dgv.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.yuce_dgv.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.yuce_dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.yuce_dgv.Dock = System.Windows.Forms.DockStyle.Fill;
             this.yuce_dgv.Location = new System.Drawing.Point(3, 17);

@@ -38,8 +38,6 @@ namespace QLCWinner
             this.guilv_clb.Dock = System.Windows.Forms.DockStyle.Fill;
             this.guilv_clb.FormattingEnabled = true;
             this.guilv_clb.Location = new System.Drawing.Point(3, 17);
-            this.guilv_clb.MultiColumn = true;
-            this.guilv_clb.ColumnWidth = 140;
             this.guilv_clb.Name = "guilv_clb";
             this.guilv_clb.Size = new System.Drawing.Size(290, 310);
             this.guilv_clb.TabIndex = 0;
