@@ -481,7 +481,7 @@ namespace QLCWinner
         }
 
         /// <summary>
-        /// 条件规律的说明：[规律] 的条件列名对应的说明文字，与“规律名称筛选”给列标题设置的提示文字相同。
+        /// 条件规律的说明：[规律] 的条件列名对应的说明文字，与“规律名称筛选”给列标题设置的提示文字相同，F1按钮显示。
         /// </summary>
         private Dictionary<string, string> guilvshuoming = new Dictionary<string, string>
         {
@@ -518,11 +518,6 @@ namespace QLCWinner
             gl.path = path;
             // 列的顺序是 编号, 时间, 期号, 号码, 然后是各规律，display_dgv_CellDoubleClick 依此判断
             display_dgv.DataSource = gl.SelectGuiLv();
-            foreach (DataGridViewColumn column in display_dgv.Columns)
-            {
-                if (guilvshuoming.ContainsKey(column.Name))
-                    column.ToolTipText = guilvshuoming[column.Name];
-            }
         }
 
         /// <summary>
