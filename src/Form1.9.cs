@@ -142,14 +142,14 @@ namespace QLCWinner
             catch (Exception ee)
             {
                 // The thread has no one to hand an exception to, so every failure (a bound box
-                // that is not a number, a bad number file) ends here.
+                // that is not a number, a bad number file) ends here; Invoke may wrap it.
                 ZhiXing(delegate
                 {
                     if (loading != null)
                     {
                         loading.Close();
                     }
-                    MessageBox.Show("软件出错了，详情见：" + ee.Message);
+                    MessageBox.Show("软件出错了，详情见：" + ee.GetBaseException().Message);
                 });
             }
         }
