@@ -4,6 +4,9 @@ using System.IO;
 using QLCWinner;
 using Xunit;
 
+// WinForms under Mono runs one form thread at a time: the tests that start forms run one by one.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace QLCWinner.Tests
 {
     public class DataFileTests
