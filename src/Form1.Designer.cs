@@ -1017,6 +1017,7 @@ namespace QLCWinner
             // allno_dgv
             // 
             this.allno_dgv.AllowUserToAddRows = false;
+            this.allno_dgv.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.allno_dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.allno_dgv.Dock = System.Windows.Forms.DockStyle.Fill;
             this.allno_dgv.Name = "allno_dgv";
