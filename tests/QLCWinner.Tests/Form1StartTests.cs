@@ -13,27 +13,30 @@ namespace QLCWinner.Tests
     {
         const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
-        static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
+        internal static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
 
-        static void Invoke(object o, string name, object sender) => o.GetType().GetMethod(name, Any).Invoke(o, new[] { sender, EventArgs.Empty });
+        internal static void Invoke(object o, string name, object sender) => o.GetType().GetMethod(name, Any).Invoke(o, new[] { sender, EventArgs.Empty });
 
-        // Closes the modal window of the given type when it turns up, after reading what it shows.
-        static Timer Closer(string type, Action<Form> read)
+        // Closes the modal window of the given type when it turns up, after reading what it shows
+        // (the timer rests meanwhile, so a read that opens a window of its own is not entered twice).
+        internal static Timer Closer(string type, Action<Form> read)
         {
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
+                timer.Stop();
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == type).ToList())
                 {
                     read(f);
                     f.Close();
                 }
+                timer.Start();
             };
             timer.Start();
             return timer;
         }
 
-        static Form1 StartForm1()
+        internal static Form1 StartForm1()
         {
             Timer login = Closer("Login", f => { });
             Form1 form = new Form1();
