@@ -271,8 +271,7 @@ namespace QLCWinner.Tests
                 shown.Select(s => s.OrderBy(q => q).ToArray()));
         });
 
-        // xunit shadow-copies QLCWinner.exe away from libuser32.so: AnimateWindow is not found (EntryPointNotFoundException).
-        [Fact(Skip = "libuser32.so is not beside the shadow copy of QLCWinner.exe")]
+        [Fact]
         public void NewsWindowOpensOnceAndClosesThroughItsFade() => WithForm1(form =>
         {
             Get<Timer>(form, "timer3").Enabled = true;
