@@ -32,36 +32,13 @@ namespace QLCWinner.Tests
             return draws;
         }
 
-        static Form1 NewForm1()
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Login login = Application.OpenForms.OfType<Login>().FirstOrDefault();
-                if (login != null)
-                {
-                    timer.Stop();
-                    login.Close();
-                }
-            };
-            timer.Start();
-            Form1 form = new Form1();
-            timer.Dispose();
-            // Application.StartupPath is the test host's folder here, not the program's.
-            form.path = DataFileTests.DataPath;
-            return form;
-        }
-
-        static T Field<T>(Form1 form, string name)
-        {
-            return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
+        static T Field<T>(Form1 form, string name) => Form1StartTests.Get<T>(form, name);
 
         [Fact]
         public void JbzstShowsTheLastDrawsOldestFirstWithTheSpecialNumberInBlue()
         {
             List<int[]> draws = Draws();
-            Form1 form = NewForm1();
+            Form1 form = Form1StartTests.StartForm1();
             DataGridView chart = Field<DataGridView>(form, "chart_dgv");
             foreach (int count in new[] { 30, draws.Count + 50 })
             {
@@ -95,7 +72,7 @@ namespace QLCWinner.Tests
         public void ClickingANumberGivesItsGapsNextDrawAndTogetherCounts()
         {
             List<int[]> draws = Draws();
-            Form1 form = NewForm1();
+            Form1 form = Form1StartTests.StartForm1();
             form.JBZST(30);
             MethodInfo click = typeof(Form1).GetMethod("chart_dgv_CellClick", BindingFlags.NonPublic | BindingFlags.Instance);
             foreach (var c in new[] { new { fanwei = "", number = 7 }, new { fanwei = "40", number = 19 }, new { fanwei = "500", number = 2 } })
