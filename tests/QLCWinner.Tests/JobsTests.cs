@@ -89,12 +89,17 @@ namespace QLCWinner.Tests
 
         static T Part<T>(FileDialog d, string name) => (T)typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d);
 
-        // Answers Mono's file dialog as a user would: types the name and presses Open/Save.
-        static Timer Pick(FileDialog d, string file) => Closer("DialogForm", f =>
+        // Answers Mono's file dialog as a user would: in the file's folder (Mono's default, the
+        // desktop folder, need not exist), types the name and presses Open/Save.
+        static Timer Pick(FileDialog d, string file)
         {
-            Part<ComboBox>(d, "fileNameComboBox").Text = file;
-            Part<Button>(d, "openSaveButton").PerformClick();
-        });
+            d.InitialDirectory = Path.GetDirectoryName(file);
+            return Closer("DialogForm", f =>
+            {
+                Part<ComboBox>(d, "fileNameComboBox").Text = file;
+                Part<Button>(d, "openSaveButton").PerformClick();
+            });
+        }
 
         [Fact]
         public void SavedConditionsLoadBackAndColourTheRulesTheyPassOrFail() => WithForm1(form =>
