@@ -82,8 +82,8 @@ namespace QLCWinner
             {
                 // Both grids are cleared together so stale statistics from an earlier rule are not
                 // left showing.
-                this.zhunquelv_dgv.DataSource = "";
-                this.chajutongji_dgv.DataSource = "";
+                this.zhunquelv_dgv.DataSource = null;
+                this.chajutongji_dgv.DataSource = null;
                 MessageBox.Show("您输入的规律名称不存在或规律名称值不符合要求,请通过查看出球规律视图来判定规律名称值或规律名称！");
             }
         }

@@ -2936,6 +2936,7 @@ namespace QLCWinner
             // notifyIcon1
             // 
             this.notifyIcon1.ContextMenuStrip = this.contextMenuStrip1;
+            this.notifyIcon1.Icon = System.Drawing.SystemIcons.Application;
             this.notifyIcon1.Text = "七乐彩选号器";
             this.notifyIcon1.MouseClick += new System.Windows.Forms.MouseEventHandler(this.notifyIcon1_MouseClick);
             // 

@@ -506,7 +506,7 @@ namespace QLCWinner
         };
 
         /// <summary>
-        /// 加载：读入全部期号（从早到晚），并在出球规律中显示 [规律]。
+        /// 加载：读入全部期号（从早到晚），在出球规律中显示 [规律]，在条件选号中显示上期的条件值。
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
@@ -517,7 +517,21 @@ namespace QLCWinner
             GuiLv gl = new GuiLv();
             gl.path = path;
             // 列的顺序是 编号, 时间, 期号, 号码, 然后是各规律，display_dgv_CellDoubleClick 依此判断
-            display_dgv.DataSource = gl.SelectGuiLv();
+            DataTable guilv = gl.SelectGuiLv();
+            display_dgv.DataSource = guilv;
+            // 条件选号的“上期”：最后一期规律的各条件值，四组号按位分到四行
+            DataRow shangqi = guilv.Rows[guilv.Rows.Count - 1];
+            Label[] labs = { s2hsqs_lab, zssqs_lab, hzsqs_lab, wqsqs_lab, twsqs_lab, hssqs_lab, lssqs_lab, zshsqs_lab, q5qssqs_lab, q5tqssqs_lab, zdxtssqs_lab, hzs6hsqs_lab, xtrqssqs_lab, tchcszdsqs_lab, tchcszxsqs_lab, ojbsqs_lab, qjbsqs_lab };
+            string[] lies = { "12红", "质数", "和值", "外圈", "同尾", "红杀", "蓝杀", "总数和", "前5期数", "前5同期数", "最大相同数", "合值杀6号", "相同日期数", "同出号次数最大", "同出号次数最小", "偶奇比", "区间比" };
+            for (int i = 0; i < labs.Length; i++)
+            {
+                labs[i].Text = shangqi[lies[i]].ToString();
+            }
+            Label[] szh = { szh1sqs_lab, szh2sqs_lab, szh3sqs_lab, szh4sqs_lab };
+            for (int i = 0; i < szh.Length; i++)
+            {
+                szh[i].Text = shangqi["四组号"].ToString().Substring(i, 1);
+            }
         }
 
         /// <summary>
@@ -529,6 +543,8 @@ namespace QLCWinner
         {
             HuoDeShuJu huodeshuju = new HuoDeShuJu();
             huodeshuju.ShowDialog();
+            // 更新后的数据：重新加载期号、出球规律和上期
+            Form1_Load(sender, e);
         }
 
         private void 自动更新ToolStripMenuItem_Click(object sender, EventArgs e)

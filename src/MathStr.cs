@@ -5,12 +5,12 @@ namespace QLCWinner
     class MathStr
     {
         /// <summary>
-        /// The space-separated numbers of the text. Text that is not a number throws.
+        /// The space-separated numbers of the text. Text that is not a number, empty text too, throws.
         /// </summary>
         public List<int> MathStrToList(string str)
         {
             List<int> list = new List<int>();
-            foreach (string s in str.Split(new char[] { ' ' }, System.StringSplitOptions.RemoveEmptyEntries))
+            foreach (string s in str.Split(' '))
             {
                 list.Add(int.Parse(s));
             }

@@ -49,11 +49,16 @@ namespace QLCWinner
         }
 
         /// <summary>
-        /// The one rule column of the query, as numbers.
+        /// The one rule column of the query, as numbers: of an N(M) value, N.
         /// </summary>
         public List<int> GetGuiLv(string path, string sql)
         {
-            return GetRedAllNo(path, sql);
+            List<int> list = new List<int>();
+            foreach (string value in GetRedAllNoDate(path, sql))
+            {
+                list.Add(int.Parse(value.Split('(')[0]));
+            }
+            return list;
         }
     }
 }

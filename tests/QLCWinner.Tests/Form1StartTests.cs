@@ -66,6 +66,10 @@ namespace QLCWinner.Tests
                 Assert.Equal(2015001, form.IssueNoList[0]);
                 Assert.Equal(2016060, form.IssueNoList[119]);
                 Assert.Equal(form.IssueNoList.OrderBy(i => i), form.IssueNoList);
+                // 上期 in 条件选号: the last rule row's values, 四组号 a digit a row.
+                List<string> last = read.GetRedAllNoDate(form.path, "select top 1 [12红],[红杀],[同出号次数最大],[区间比],[四组号] from [规律] order by [期号] desc");
+                string[] labels = { "s2hsqs_lab", "hssqs_lab", "tchcszdsqs_lab", "qjbsqs_lab", "szh1sqs_lab", "szh2sqs_lab", "szh3sqs_lab", "szh4sqs_lab" };
+                Assert.Equal(last.Take(4).Concat(last[4].Select(c => c.ToString())), labels.Select(l => Get<Label>(form, l).Text));
 
                 Get<TextBox>(form, "bilecode_txt").Text = "2 3";
                 Invoke(form, "mystart_btn_Click", null);

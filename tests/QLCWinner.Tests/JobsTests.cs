@@ -31,11 +31,15 @@ namespace QLCWinner.Tests
 
         const string Last10 = "select 期号,红球1,红球2,红球3,红球4,红球5,红球6,红球7,特选号码 from QLC order by 期号 desc limit 10";
 
+        // The texts of the message boxes the job showed.
+        static readonly List<string> Messages = new List<string>();
+
         // A job on a started Form1 whose message boxes close.
         static void WithForm1(Action<Form1> job)
         {
             Form1 form = StartForm1();
-            Timer boxes = Closer("MessageBoxForm", f => { });
+            Messages.Clear();
+            Timer boxes = Closer("MessageBoxForm", f => Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)));
             try
             {
                 job(form);
@@ -67,6 +71,13 @@ namespace QLCWinner.Tests
             DataTable hits = (DataTable)danma.DataSource;
             Assert.Equal(last.Select(r => r["期号"].ToString()), Col(hits, "期号"));
             Assert.Equal(last.Select(r => Eight(r).Count(new[] { 3, 5, 11, 30 }.Contains).ToString()), Col(hits, "出现个数"));
+
+            // An empty box is no group: both buttons show their format message and leave the grid.
+            Get<TextBox>(form, "bilecode_txt").Text = Get<TextBox>(form, "bilecode2_txt").Text = " ";
+            Invoke(form, "mystart_btn_Click", null);
+            Invoke(form, "mystart2_btn_Click", null);
+            Assert.Same(hits, danma.DataSource);
+            Assert.Equal(2, Messages.Count(m => m.StartsWith("您所输入的数据不正确")));
         });
 
         [Fact]
@@ -79,6 +90,22 @@ namespace QLCWinner.Tests
             DataPointCollection points = Get<Chart>(form, "hq_chart").Series[0].Points;
             Assert.Equal(Col(rules, "期号"), points.Select(p => p.Label));
             Assert.Equal(Col(rules, "总数和"), points.Select(p => p.YValue.ToString()));
+            // An N(M) rule plots N; 同出号次数最大 holds eight values and is refused.
+            Get<ComboBox>(form, "glmc_cbb").Text = "红杀";
+            Invoke(form, "htj_btn_Click", null);
+            string[] hongsha = Col(Sql("select * from (select 期号,红杀 from 规律 order by 期号 desc limit 12) order by 期号"), "红杀");
+            Assert.Equal(hongsha.Select(v => v.Split('(')[0]), Get<Chart>(form, "hq_chart").Series[0].Points.Select(p => p.YValue.ToString()));
+            Get<ComboBox>(form, "glmc_cbb").Text = "同出号次数最大";
+            Invoke(form, "htj_btn_Click", null);
+            // 规律准确率 with a rule that does not exist clears its grids and says so.
+            Get<ComboBox>(form, "guilvming_cb").Text = "外圈";
+            Get<ComboBox>(form, "guilvtiaojianshu_cb").Text = "1";
+            Invoke(form, "zhunquelv_btn_Click", null);
+            Assert.NotNull(Get<DataGridView>(form, "chajutongji_dgv").DataSource);
+            Get<ComboBox>(form, "guilvming_cb").Text = "不存在";
+            Invoke(form, "zhunquelv_btn_Click", null);
+            Assert.Null(Get<DataGridView>(form, "chajutongji_dgv").DataSource);
+            Assert.Equal(2, Messages.Count(m => m.StartsWith("您输入的规律名称不存在")));
 
             string sql = "select [期号],[偶奇比] from [规律] where [12红]='3' order by [期号] asc";
             Get<ComboBox>(form, "sql_txt").Text = sql;
