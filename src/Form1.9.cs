@@ -53,6 +53,20 @@ namespace QLCWinner
                         rongcuo.Add(qjbrc_cb.Checked);
                         shuoming.Add("区间比:" + qujianbi);
                     }
+                    // 胆码: how many of danma_tb's numbers a combination holds; never tolerated.
+                    if (danma_tb.Text.Trim() != "")
+                    {
+                        int[] danma = new MathStr().MathStrToList(danma_tb.Text.Trim()).ToArray();
+                        int min = int.Parse(danmamin_cb.Text);
+                        int max = int.Parse(danmamax_cb.Text);
+                        tiaojian.Add(r =>
+                        {
+                            int geshu = new SameCount().samecountValue(r, danma);
+                            return geshu >= min && geshu <= max;
+                        });
+                        rongcuo.Add(false);
+                        shuoming.Add("胆码(" + string.Join(" ", danma) + "):" + min + "-" + max);
+                    }
                     // 四组号: digit N against row N.
                     FanWei(tiaojian, rongcuo, shuoming, szh1qy_cb, szh1rc_cb, szh11_cb, szh12_cb, "四组号1", r => new FourNo().fournoCount(r).Substring(0, 1));
                     FanWei(tiaojian, rongcuo, shuoming, szh2qy_cb, szh2rc_cb, szh21_cb, szh22_cb, "四组号2", r => new FourNo().fournoCount(r).Substring(1, 1));
