@@ -399,8 +399,8 @@ namespace QLCWinner
             writer.Write(dl);
             writer.Close();
 
-            // This is turned off because TJXH runs on a separate thread and accesses the form's
-            // controls. The setting is global to the application.
+            // TJXH runs on a separate thread and reads and sets the form's controls only through
+            // ZhiXing, on the form's own thread. The setting is global to the application.
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.ThreadStart childRef = new System.Threading.ThreadStart(TJXH);
             // The thread is started as a foreground thread, so the process stays alive until TJXH

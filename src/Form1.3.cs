@@ -25,134 +25,140 @@ namespace QLCWinner
             openFileDialog.Filter = "*.txt|*.txt";
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                string conditionPath = openFileDialog.FileName;
-                StreamReader sr = new StreamReader(conditionPath);
-                string conditionStr = sr.ReadToEnd();
-                // The file is split on CRLF only, so it must have Windows line endings. A file
-                // saved with bare LF line breaks comes back as one line, and reading index 1 then
-                // throws IndexOutOfRangeException.
-                string[] conditionStrs = Regex.Split(conditionStr, "\r\n");
-                //先读取范围
-                fanwei_cb.Text = conditionStrs[0];
-                //再读取其他条件
-                s2hqy_cb.Checked = Convert.ToBoolean(conditionStrs[1].Split(',')[0]);
-                // Split(',') is run again for every field. A bound text that itself contains a
-                // comma shifts every later field on the line, so the flag at index 3 would be read
-                // from the wrong part.
-                seh1_cb.Text = conditionStrs[1].Split(',')[1];
-                seh2_cb.Text = conditionStrs[1].Split(',')[2];
-                s2hrc_cb.Checked = Convert.ToBoolean(conditionStrs[1].Split(',')[3]);
+                try
+                {
+                    string conditionPath = openFileDialog.FileName;
+                    StreamReader sr = new StreamReader(conditionPath);
+                    string conditionStr = sr.ReadToEnd();
+                    sr.Close();
+                    // The file is split on CRLF only, so it must have Windows line endings. A file
+                    // saved with bare LF line breaks comes back as one line, and reading index 1 then
+                    // throws IndexOutOfRangeException, which the catch shows; the lines read before
+                    // it keep their new values.
+                    string[] conditionStrs = Regex.Split(conditionStr, "\r\n");
+                    //先读取范围
+                    fanwei_cb.Text = conditionStrs[0];
+                    //再读取其他条件
+                    s2hqy_cb.Checked = Convert.ToBoolean(conditionStrs[1].Split(',')[0]);
+                    // Split(',') is run again for every field. A bound text that itself contains a
+                    // comma shifts every later field on the line, so the flag at index 3 would be read
+                    // from the wrong part.
+                    seh1_cb.Text = conditionStrs[1].Split(',')[1];
+                    seh2_cb.Text = conditionStrs[1].Split(',')[2];
+                    s2hrc_cb.Checked = Convert.ToBoolean(conditionStrs[1].Split(',')[3]);
 
-                zsqy_cb.Checked = Convert.ToBoolean(conditionStrs[2].Split(',')[0]);
-                zs1_cb.Text = conditionStrs[2].Split(',')[1];
-                zs2_cb.Text = conditionStrs[2].Split(',')[2];
-                zsrc_cb.Checked = Convert.ToBoolean(conditionStrs[2].Split(',')[3]);
+                    zsqy_cb.Checked = Convert.ToBoolean(conditionStrs[2].Split(',')[0]);
+                    zs1_cb.Text = conditionStrs[2].Split(',')[1];
+                    zs2_cb.Text = conditionStrs[2].Split(',')[2];
+                    zsrc_cb.Checked = Convert.ToBoolean(conditionStrs[2].Split(',')[3]);
 
-                hzqy_cb.Checked = Convert.ToBoolean(conditionStrs[3].Split(',')[0]);
-                hz1_cb.Text = conditionStrs[3].Split(',')[1];
-                hz2_cb.Text = conditionStrs[3].Split(',')[2];
-                hzrc_cb.Checked = Convert.ToBoolean(conditionStrs[3].Split(',')[3]);
+                    hzqy_cb.Checked = Convert.ToBoolean(conditionStrs[3].Split(',')[0]);
+                    hz1_cb.Text = conditionStrs[3].Split(',')[1];
+                    hz2_cb.Text = conditionStrs[3].Split(',')[2];
+                    hzrc_cb.Checked = Convert.ToBoolean(conditionStrs[3].Split(',')[3]);
 
-                wqqy_cb.Checked = Convert.ToBoolean(conditionStrs[4].Split(',')[0]);
-                wq1_cb.Text = conditionStrs[4].Split(',')[1];
-                wq2_cb.Text = conditionStrs[4].Split(',')[2];
-                wqrc_cb.Checked = Convert.ToBoolean(conditionStrs[4].Split(',')[3]);
+                    wqqy_cb.Checked = Convert.ToBoolean(conditionStrs[4].Split(',')[0]);
+                    wq1_cb.Text = conditionStrs[4].Split(',')[1];
+                    wq2_cb.Text = conditionStrs[4].Split(',')[2];
+                    wqrc_cb.Checked = Convert.ToBoolean(conditionStrs[4].Split(',')[3]);
 
-                twqy_cb.Checked = Convert.ToBoolean(conditionStrs[5].Split(',')[0]);
-                tw1_cb.Text = conditionStrs[5].Split(',')[1];
-                tw2_cb.Text = conditionStrs[5].Split(',')[2];
-                twrc_cb.Checked = Convert.ToBoolean(conditionStrs[5].Split(',')[3]);
+                    twqy_cb.Checked = Convert.ToBoolean(conditionStrs[5].Split(',')[0]);
+                    tw1_cb.Text = conditionStrs[5].Split(',')[1];
+                    tw2_cb.Text = conditionStrs[5].Split(',')[2];
+                    twrc_cb.Checked = Convert.ToBoolean(conditionStrs[5].Split(',')[3]);
 
-                hsqy_cb.Checked = Convert.ToBoolean(conditionStrs[6].Split(',')[0]);
-                hs1_cb.Text = conditionStrs[6].Split(',')[1];
-                hs2_cb.Text = conditionStrs[6].Split(',')[2];
-                hsrc_cb.Checked = Convert.ToBoolean(conditionStrs[6].Split(',')[3]);
+                    hsqy_cb.Checked = Convert.ToBoolean(conditionStrs[6].Split(',')[0]);
+                    hs1_cb.Text = conditionStrs[6].Split(',')[1];
+                    hs2_cb.Text = conditionStrs[6].Split(',')[2];
+                    hsrc_cb.Checked = Convert.ToBoolean(conditionStrs[6].Split(',')[3]);
 
-                lsqy_cb.Checked = Convert.ToBoolean(conditionStrs[7].Split(',')[0]);
-                ls1_cb.Text = conditionStrs[7].Split(',')[1];
-                ls2_cb.Text = conditionStrs[7].Split(',')[2];
-                lsrc_cb.Checked = Convert.ToBoolean(conditionStrs[7].Split(',')[3]);
+                    lsqy_cb.Checked = Convert.ToBoolean(conditionStrs[7].Split(',')[0]);
+                    ls1_cb.Text = conditionStrs[7].Split(',')[1];
+                    ls2_cb.Text = conditionStrs[7].Split(',')[2];
+                    lsrc_cb.Checked = Convert.ToBoolean(conditionStrs[7].Split(',')[3]);
 
-                zshqy_cb.Checked = Convert.ToBoolean(conditionStrs[8].Split(',')[0]);
-                zsh1_cb.Text = conditionStrs[8].Split(',')[1];
-                zsh2_cb.Text = conditionStrs[8].Split(',')[2];
-                zshrc_cb.Checked = Convert.ToBoolean(conditionStrs[8].Split(',')[3]);
+                    zshqy_cb.Checked = Convert.ToBoolean(conditionStrs[8].Split(',')[0]);
+                    zsh1_cb.Text = conditionStrs[8].Split(',')[1];
+                    zsh2_cb.Text = conditionStrs[8].Split(',')[2];
+                    zshrc_cb.Checked = Convert.ToBoolean(conditionStrs[8].Split(',')[3]);
 
-                q5qsqy_cb.Checked = Convert.ToBoolean(conditionStrs[9].Split(',')[0]);
-                qwqs1_cb.Text = conditionStrs[9].Split(',')[1];
-                qwqs2_cb.Text = conditionStrs[9].Split(',')[2];
-                q5qsrc_cb.Checked = Convert.ToBoolean(conditionStrs[9].Split(',')[3]);
+                    q5qsqy_cb.Checked = Convert.ToBoolean(conditionStrs[9].Split(',')[0]);
+                    qwqs1_cb.Text = conditionStrs[9].Split(',')[1];
+                    qwqs2_cb.Text = conditionStrs[9].Split(',')[2];
+                    q5qsrc_cb.Checked = Convert.ToBoolean(conditionStrs[9].Split(',')[3]);
 
-                q5tqsqy_cb.Checked = Convert.ToBoolean(conditionStrs[10].Split(',')[0]);
-                qwtqs1_cb.Text = conditionStrs[10].Split(',')[1];
-                qwtqs2_cb.Text = conditionStrs[10].Split(',')[2];
-                q5tqsrc_cb.Checked = Convert.ToBoolean(conditionStrs[10].Split(',')[3]);
+                    q5tqsqy_cb.Checked = Convert.ToBoolean(conditionStrs[10].Split(',')[0]);
+                    qwtqs1_cb.Text = conditionStrs[10].Split(',')[1];
+                    qwtqs2_cb.Text = conditionStrs[10].Split(',')[2];
+                    q5tqsrc_cb.Checked = Convert.ToBoolean(conditionStrs[10].Split(',')[3]);
 
-                zdxtsqy_cb.Checked = Convert.ToBoolean(conditionStrs[11].Split(',')[0]);
-                zdxts1_cb.Text = conditionStrs[11].Split(',')[1];
-                zdxts2_cb.Text = conditionStrs[11].Split(',')[2];
-                zdxtsrc_cb.Checked = Convert.ToBoolean(conditionStrs[11].Split(',')[3]);
+                    zdxtsqy_cb.Checked = Convert.ToBoolean(conditionStrs[11].Split(',')[0]);
+                    zdxts1_cb.Text = conditionStrs[11].Split(',')[1];
+                    zdxts2_cb.Text = conditionStrs[11].Split(',')[2];
+                    zdxtsrc_cb.Checked = Convert.ToBoolean(conditionStrs[11].Split(',')[3]);
 
-                hzs6hqy_cb.Checked = Convert.ToBoolean(conditionStrs[12].Split(',')[0]);
-                hzslh1_cb.Text = conditionStrs[12].Split(',')[1];
-                hzslh2_cb.Text = conditionStrs[12].Split(',')[2];
-                hzs6hrc_cb.Checked = Convert.ToBoolean(conditionStrs[12].Split(',')[3]);
+                    hzs6hqy_cb.Checked = Convert.ToBoolean(conditionStrs[12].Split(',')[0]);
+                    hzslh1_cb.Text = conditionStrs[12].Split(',')[1];
+                    hzslh2_cb.Text = conditionStrs[12].Split(',')[2];
+                    hzs6hrc_cb.Checked = Convert.ToBoolean(conditionStrs[12].Split(',')[3]);
 
-                xtrqsqy_cb.Checked = Convert.ToBoolean(conditionStrs[13].Split(',')[0]);
-                xtrqs1_cb.Text = conditionStrs[13].Split(',')[1];
-                xtrqs2_cb.Text = conditionStrs[13].Split(',')[2];
-                xtrqsrc_cb.Checked = Convert.ToBoolean(conditionStrs[13].Split(',')[3]);
+                    xtrqsqy_cb.Checked = Convert.ToBoolean(conditionStrs[13].Split(',')[0]);
+                    xtrqs1_cb.Text = conditionStrs[13].Split(',')[1];
+                    xtrqs2_cb.Text = conditionStrs[13].Split(',')[2];
+                    xtrqsrc_cb.Checked = Convert.ToBoolean(conditionStrs[13].Split(',')[3]);
 
-                tchcszdqy_cb.Checked = Convert.ToBoolean(conditionStrs[14].Split(',')[0]);
-                tchcszd1_cb.Text = conditionStrs[14].Split(',')[1];
-                tchcszd2_cb.Text = conditionStrs[14].Split(',')[2];
-                tchcszdrc_cb.Checked = Convert.ToBoolean(conditionStrs[14].Split(',')[3]);
+                    tchcszdqy_cb.Checked = Convert.ToBoolean(conditionStrs[14].Split(',')[0]);
+                    tchcszd1_cb.Text = conditionStrs[14].Split(',')[1];
+                    tchcszd2_cb.Text = conditionStrs[14].Split(',')[2];
+                    tchcszdrc_cb.Checked = Convert.ToBoolean(conditionStrs[14].Split(',')[3]);
 
-                tchcszxqy_cb.Checked = Convert.ToBoolean(conditionStrs[15].Split(',')[0]);
-                tchcszx1_cb.Text = conditionStrs[15].Split(',')[1];
-                tchcszx2_cb.Text = conditionStrs[15].Split(',')[2];
-                tchcszxrc_cb.Checked = Convert.ToBoolean(conditionStrs[15].Split(',')[3]);
+                    tchcszxqy_cb.Checked = Convert.ToBoolean(conditionStrs[15].Split(',')[0]);
+                    tchcszx1_cb.Text = conditionStrs[15].Split(',')[1];
+                    tchcszx2_cb.Text = conditionStrs[15].Split(',')[2];
+                    tchcszxrc_cb.Checked = Convert.ToBoolean(conditionStrs[15].Split(',')[3]);
 
-                szh1qy_cb.Checked = Convert.ToBoolean(conditionStrs[16].Split(',')[0]);
-                szh11_cb.Text = conditionStrs[16].Split(',')[1];
-                szh12_cb.Text = conditionStrs[16].Split(',')[2];
-                szh1rc_cb.Checked = Convert.ToBoolean(conditionStrs[16].Split(',')[3]);
+                    szh1qy_cb.Checked = Convert.ToBoolean(conditionStrs[16].Split(',')[0]);
+                    szh11_cb.Text = conditionStrs[16].Split(',')[1];
+                    szh12_cb.Text = conditionStrs[16].Split(',')[2];
+                    szh1rc_cb.Checked = Convert.ToBoolean(conditionStrs[16].Split(',')[3]);
 
-                szh2qy_cb.Checked = Convert.ToBoolean(conditionStrs[17].Split(',')[0]);
-                szh21_cb.Text = conditionStrs[17].Split(',')[1];
-                szh22_cb.Text = conditionStrs[17].Split(',')[2];
-                szh2rc_cb.Checked = Convert.ToBoolean(conditionStrs[17].Split(',')[3]);
+                    szh2qy_cb.Checked = Convert.ToBoolean(conditionStrs[17].Split(',')[0]);
+                    szh21_cb.Text = conditionStrs[17].Split(',')[1];
+                    szh22_cb.Text = conditionStrs[17].Split(',')[2];
+                    szh2rc_cb.Checked = Convert.ToBoolean(conditionStrs[17].Split(',')[3]);
 
-                szh3qy_cb.Checked = Convert.ToBoolean(conditionStrs[18].Split(',')[0]);
-                szh31_cb.Text = conditionStrs[18].Split(',')[1];
-                szh32_cb.Text = conditionStrs[18].Split(',')[2];
-                szh3rc_cb.Checked = Convert.ToBoolean(conditionStrs[18].Split(',')[3]);
+                    szh3qy_cb.Checked = Convert.ToBoolean(conditionStrs[18].Split(',')[0]);
+                    szh31_cb.Text = conditionStrs[18].Split(',')[1];
+                    szh32_cb.Text = conditionStrs[18].Split(',')[2];
+                    szh3rc_cb.Checked = Convert.ToBoolean(conditionStrs[18].Split(',')[3]);
 
-                szh4qy_cb.Checked = Convert.ToBoolean(conditionStrs[19].Split(',')[0]);
-                szh41_cb.Text = conditionStrs[19].Split(',')[1];
-                szh42_cb.Text = conditionStrs[19].Split(',')[2];
-                szh4rc_cb.Checked = Convert.ToBoolean(conditionStrs[19].Split(',')[3]);
+                    szh4qy_cb.Checked = Convert.ToBoolean(conditionStrs[19].Split(',')[0]);
+                    szh41_cb.Text = conditionStrs[19].Split(',')[1];
+                    szh42_cb.Text = conditionStrs[19].Split(',')[2];
+                    szh4rc_cb.Checked = Convert.ToBoolean(conditionStrs[19].Split(',')[3]);
 
-                // The two ratio lines, 20 and 21, carry only three fields: enabled,text,flag.
-                // There is no second bound here.
-                ojbqy_cb.Checked = Convert.ToBoolean(conditionStrs[20].Split(',')[0]);
-                oujibi_tb.Text = conditionStrs[20].Split(',')[1];
-                ojbrc_cb.Checked = Convert.ToBoolean(conditionStrs[20].Split(',')[2]);
+                    // The two ratio lines, 20 and 21, carry only three fields: enabled,text,flag.
+                    // There is no second bound here.
+                    ojbqy_cb.Checked = Convert.ToBoolean(conditionStrs[20].Split(',')[0]);
+                    oujibi_tb.Text = conditionStrs[20].Split(',')[1];
+                    ojbrc_cb.Checked = Convert.ToBoolean(conditionStrs[20].Split(',')[2]);
 
-                qjbqy_cb.Checked = Convert.ToBoolean(conditionStrs[21].Split(',')[0]);
-                qujianbi_tb.Text = conditionStrs[21].Split(',')[1];
-                qjbrc_cb.Checked = Convert.ToBoolean(conditionStrs[21].Split(',')[2]);
+                    qjbqy_cb.Checked = Convert.ToBoolean(conditionStrs[21].Split(',')[0]);
+                    qujianbi_tb.Text = conditionStrs[21].Split(',')[1];
+                    qjbrc_cb.Checked = Convert.ToBoolean(conditionStrs[21].Split(',')[2]);
 
-                // The last line has only enabled,lower,upper and no trailing flag, matching qsztrc
-                // in the save method.
-                ztrcqy_cb.Checked = Convert.ToBoolean(conditionStrs[22].Split(',')[0]);
-                ztrcs1_cb.Text = conditionStrs[22].Split(',')[1];
-                ztrcs2_cb.Text = conditionStrs[22].Split(',')[2];
+                    // The last line has only enabled,lower,upper and no trailing flag, matching qsztrc
+                    // in the save method.
+                    ztrcqy_cb.Checked = Convert.ToBoolean(conditionStrs[22].Split(',')[0]);
+                    ztrcs1_cb.Text = conditionStrs[22].Split(',')[1];
+                    ztrcs2_cb.Text = conditionStrs[22].Split(',')[2];
 
-                // The reader is closed only on the success path. If any parse above throws, the
-                // file handle stays open until the reader is finalized.
-                sr.Close();              
-                MessageBox.Show("条件读取成功！");
+                    MessageBox.Show("条件读取成功！");
+                }
+                catch (Exception ee)
+                {
+                    MessageBox.Show("软件出错了，详情见：" + ee.Message);
+                }
             }
 
         }

@@ -567,7 +567,7 @@ namespace QLCWinner
         private void Form1_SizeChanged(object sender, EventArgs e)
         {
             // When minimised, the form is hidden from the taskbar and can be reached through the
-            // tray icon.
+            // tray icon, which puts it back in the taskbar.
             if (this.WindowState == FormWindowState.Minimized)
             {
                 ShowInTaskbar = false;
@@ -580,6 +580,7 @@ namespace QLCWinner
             if (e.Button == MouseButtons.Left)
             {
                 this.Show();
+                ShowInTaskbar = true;
                 // Restoring from the tray always maximises the window, whatever size it had
                 // before.
                 WindowState = FormWindowState.Maximized;
@@ -589,6 +590,7 @@ namespace QLCWinner
 
         private void 打开主窗口ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ShowInTaskbar = true;
             WindowState = FormWindowState.Maximized;
         }
 

@@ -35,6 +35,7 @@ namespace QLCWinner
                     StreamReader sr = new StreamReader(aNewFilePath);
 
                     string content = sr.ReadToEnd();
+                    sr.Close();
 
                     // Splits only on CRLF, so a file saved with bare LF line endings yields one
                     // element and list[1] throws.
@@ -142,7 +143,6 @@ namespace QLCWinner
                     ztrcs1_cb.Text = list[22].Split(',')[1];
                     ztrcs2_cb.Text = list[22].Split(',')[2];
 
-                    sr.Close();
                     loadingForm.Show();
                     // The statistics are fetched only after the file is applied, so the query uses
                     // the settings just loaded.

@@ -23,7 +23,7 @@ namespace QLCWinner
                 if (int.Parse(znqs_cb.Text) >= 3)
                 {
                     string newconstr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= " + path + ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD;";
-                    OleDbConnection delcon = new OleDbConnection(newconstr);
+                    using OleDbConnection delcon = new OleDbConnection(newconstr);
                     delcon.Open();
                     // Sorting by [编号] descending makes TOP N select the N most recent draws. If
                     // the table holds fewer rows than N, fewer values reach each list.

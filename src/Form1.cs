@@ -471,13 +471,21 @@ namespace QLCWinner
             // UI thread, so this window is only shown and closed around that work.
             Loading loading = new Loading();
             loading.Show();
-            // int.Parse throws FormatException if the text is empty or not a whole number, and
-            // OverflowException if it is outside the Int32 range. The value is passed as is to
-            // JBZST, so a zero or negative count reaches it unchanged.
-            int count = int.Parse(jbzstzj_tb.Text);
-            JBZST(count);
-            // Close is reached only if the parse and JBZST both return normally.
-            loading.Close();
+            try
+            {
+                // int.Parse throws FormatException if the text is empty or not a whole number, and
+                // OverflowException if it is outside the Int32 range; the catch closes the loading
+                // window and says so. The value is passed as is to JBZST, so a zero or negative
+                // count reaches it unchanged.
+                int count = int.Parse(jbzstzj_tb.Text);
+                JBZST(count);
+                loading.Close();
+            }
+            catch (Exception ee)
+            {
+                loading.Close();
+                MessageBox.Show("软件出错了，详情见：" + ee.Message);
+            }
         }
 
         /// <summary>

@@ -65,6 +65,14 @@ namespace QLCWinner.Tests
                     }
                 }
             }
+            // 刷新 with a count that is not a number says so and closes its loading window.
+            string said = null;
+            Timer boxes = Form1StartTests.Closer("MessageBoxForm", f => said = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+            Field<TextBox>(form, "jbzstzj_tb").Text = "abc";
+            Form1StartTests.Invoke(form, "jbzstRefresh_btn_Click", null);
+            boxes.Stop();
+            Assert.StartsWith("软件出错了", said);
+            Assert.Empty(Application.OpenForms.OfType<Loading>());
             form.Dispose();
         }
 

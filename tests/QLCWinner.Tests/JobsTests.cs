@@ -155,6 +155,12 @@ namespace QLCWinner.Tests
                 Assert.Equal(new[] { "2", "100" }, new[] { low.Text, sumLow.Text });
                 Assert.True(Get<CheckBox>(form, "s2hqy_cb").Checked);
             }
+            // A file that is not a conditions file is reported.
+            File.WriteAllText(file, "所有\r\nTrue,2,3,False");
+            pick = Pick(Get<OpenFileDialog>(form, "openFileDialog"), file);
+            Invoke(form, "dqwn_btn_Click", null);
+            pick.Stop();
+            Assert.Contains(Messages, m => m.StartsWith("软件出错了"));
             File.Delete(file);
             DataGridView grid = Get<DataGridView>(form, "tiaojianzhunquelv_dgv");
             Assert.Equal(Sql("select count(*) from 规律").Rows[0][0], (long)grid.Rows.Count);
