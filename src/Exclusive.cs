@@ -17,7 +17,7 @@ namespace QLCWinner
             List<int[]> redEvenNo;
             redEvenNo = new List<int[]>();
             ReadAllRed readAllRed = new ReadAllRed();
-            string strSql = "select [红球1],[红球2],[红球3],[红球4],[红球5],[红球6],[红球7] from [QLC] order by [期号] asc";
+            string strSql = "select [红球1],[红球2],[红球3],[红球4],[红球5],[红球6],[红球7],[特选号码] from [QLC] order by [期号] asc";
             List<int> no = readAllRed.GetRedAllNo(path, strSql);
             int exNo = no.Count;
             int[] oddCountArr = new int[] { 2, 4, 6, 8, 10, 12, 14, 16, 18, 20, 22, 24, 26, 28, 30 };

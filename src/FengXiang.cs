@@ -31,7 +31,7 @@ namespace QLCWinner
         {
             try
             {
-                WebClient ws = new WebClient();
+                using WebClient ws = new WebClient();
                 ws.Headers.Add("Content-Type", "application/x-www-form-urlencoded");
                 ws.Encoding = Encoding.UTF8;
                 string no = myno_txt.Text.Trim();
@@ -40,8 +40,9 @@ namespace QLCWinner
 
                 string zs = "我的缩水号码-共计";
                 
-                // The count is the line count minus one, so five lines are reported as 4 bets.
-                zs = zs + (myno_txt.Lines.Length-1).ToString() + "注";
+                // The count is the number of lines that hold numbers, with or without a trailing
+                // newline.
+                zs = zs + myno_txt.Lines.Count(l => l.Trim() != "").ToString() + "注";
                 string title = "我的七乐彩" + issue + "期号码分享！";
                 string miaoshu = miaoshu_txt.Text.Trim();
                 string fenxiangneirong = content_txt.Text.Trim();
@@ -50,7 +51,8 @@ namespace QLCWinner
                 // always agree.
                 string lianjie="http://www.lottery-share.example/qlcxhq/ShareNo/"+username+"/"+issue+".htm";
 
-                string postString = "username="+username+"&issue="+issue+"&no=" + no + "&tj=" + tj + "&zs=" + zs + "&title=" + title + "&miaoshu=" + miaoshu + "&fenxiangneirong=" + fenxiangneirong + "&fengxianglianjie=" + lianjie+"&lanno="+lanno;
+                // Each value is URL-encoded, so an '&', '=', '+' or '%' in it reaches the server as typed.
+                string postString = "username="+WebUtility.UrlEncode(username)+"&issue="+WebUtility.UrlEncode(issue)+"&no=" + WebUtility.UrlEncode(no) + "&tj=" + WebUtility.UrlEncode(tj) + "&zs=" + WebUtility.UrlEncode(zs) + "&title=" + WebUtility.UrlEncode(title) + "&miaoshu=" + WebUtility.UrlEncode(miaoshu) + "&fenxiangneirong=" + WebUtility.UrlEncode(fenxiangneirong) + "&fengxianglianjie=" + WebUtility.UrlEncode(lianjie)+"&lanno="+WebUtility.UrlEncode(lanno);
                 byte[] postData = Encoding.UTF8.GetBytes(postString);
                 ws.Headers.Add("ContentLength", postString.Length.ToString());
                 string posturl = "http://www.lottery-share.example/qlcxhq/ShareNo.aspx";

@@ -17,7 +17,7 @@ namespace QLCWinner
         {
             string connstring = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= "
                        + this.path + ";Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;";
-            OleDbConnection conn = new OleDbConnection(connstring);
+            using OleDbConnection conn = new OleDbConnection(connstring);
             conn.Open();
             OleDbDataAdapter adapter = new OleDbDataAdapter("select * from [规律] where [期号]=?", conn);
             // A null issue is matched as an empty string.
@@ -38,7 +38,7 @@ namespace QLCWinner
         {
             string connstring = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= "
                        + this.path + ";Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;";
-            OleDbConnection conn = new OleDbConnection(connstring);
+            using OleDbConnection conn = new OleDbConnection(connstring);
             conn.Open();
             OleDbDataAdapter adapter = new OleDbDataAdapter("select top 1 [期号] from [规律] order by [期号] desc", conn);
             DataSet set = new DataSet();
@@ -69,7 +69,7 @@ namespace QLCWinner
         {
             string connstring = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= "
                        + this.path + ";Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;";
-            OleDbConnection conn = new OleDbConnection(connstring);
+            using OleDbConnection conn = new OleDbConnection(connstring);
             conn.Open();
             OleDbDataAdapter adapter = new OleDbDataAdapter("select * from [规律] order by [期号] asc", conn);
             DataSet set = new DataSet();
@@ -82,7 +82,7 @@ namespace QLCWinner
         {
             string connstring = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= "
                       + this.path + ";Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;";
-            OleDbConnection conn = new OleDbConnection(connstring);
+            using OleDbConnection conn = new OleDbConnection(connstring);
 
             conn.Open();
 
@@ -109,7 +109,7 @@ namespace QLCWinner
         {
             string connstring = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= "
                       + this.path + ";Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;";
-            OleDbConnection conn = new OleDbConnection(connstring);
+            using OleDbConnection conn = new OleDbConnection(connstring);
             conn.Open();
             string sql="";
             if (qiyong)
@@ -139,7 +139,7 @@ namespace QLCWinner
         {
             string connstring = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= "
                        + this.path + ";Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;";
-            OleDbConnection conn = new OleDbConnection(connstring);
+            using OleDbConnection conn = new OleDbConnection(connstring);
             conn.Open();
             OleDbDataAdapter adapter = new OleDbDataAdapter(sql, conn);
             DataSet set = new DataSet();
@@ -152,7 +152,7 @@ namespace QLCWinner
         {
             string connstring = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= "
                       + this.path + ";Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;";
-            OleDbConnection conn = new OleDbConnection(connstring);
+            using OleDbConnection conn = new OleDbConnection(connstring);
             conn.Open();
 
             string sql = "select [" + guilvmingcheng + "] from [预测信息] where [期号]=?";
@@ -169,7 +169,7 @@ namespace QLCWinner
         {
             string connstring = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= "
                       + this.path + ";Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;";
-            OleDbConnection conn = new OleDbConnection(connstring);
+            using OleDbConnection conn = new OleDbConnection(connstring);
             conn.Open();
             // The upcoming draw's prediction is stored under the literal 期号 '最新一期' rather than a
             // number.

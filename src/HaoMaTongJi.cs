@@ -367,7 +367,7 @@ namespace QLCWinner
         public void HQLQJH(string qishu)
         {
             string strConn1 = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= " + this.path;//连接数据库
-            OleDbConnection Conn = new OleDbConnection(strConn1);
+            using OleDbConnection Conn = new OleDbConnection(strConn1);
             Conn.Open();
             //统计出所有数据
             string sql = "";

@@ -159,24 +159,29 @@ namespace QLCWinner
         }
      
 
+        //在窗体的线程上执行：UpData在自己的线程上运行
+        private void ZhiXing(MethodInvoker daima)
+        {
+            if (InvokeRequired) Invoke(daima); else daima();
+        }
+
         public void UpData()
         {
             try{
                 oldtime = DateTime.Now;
-                timer1.Enabled = true;
-                timer1.Start(); //开始计函数运行时数
-                shuoming_lab.Text = "正在获取更新信息,请耐心等待...";
+                ZhiXing(() => timer1.Enabled = true);
+                ZhiXing(() => timer1.Start()); //开始计函数运行时数
+                ZhiXing(() => shuoming_lab.Text = "正在获取更新信息,请耐心等待...");
                 //根据配置文件得到，目前数据库信息    
                 if (File.Exists(path))
                 {
                     if (ShuJuShiFouGengXin()) {
-                            File.Delete(path);//删除原有数据
                             XiaZaiJieYa();
                         }
                         else {
 
-                            timer1.Stop();//停止计时函数
-                            shuoming_lab.Text = " 软件已是最新版，无需升级！";
+                            ZhiXing(() => timer1.Stop());//停止计时函数
+                            ZhiXing(() => shuoming_lab.Text = " 软件已是最新版，无需升级！");
                         }
                 }
                 else {
@@ -193,25 +198,26 @@ namespace QLCWinner
                 }
             }
             catch(Exception exp){
-                MessageBox.Show("更新失败，错误详细信息如下："+exp.Message);
-                Close();
+                ZhiXing(() => MessageBox.Show("更新失败，错误详细信息如下："+exp.Message));
+                ZhiXing(() => Close());
             }
         }
 
         public void XiaZaiJieYa()
         {
               try{
-                    shuoming_lab.Text = "正在下载升级文件，请等待...";
-                    jindu_pb.Visible = true;
-                    DownloadFile(datauri, filename, jindu_pb, shuoming_lab);
-                    shuoming_lab.Text = "文件下载完成...";
-                    shuoming_lab.Text = "正在替换文件，请等待...";
+                    ZhiXing(() => shuoming_lab.Text = "正在下载升级文件，请等待...");
+                    ZhiXing(() => jindu_pb.Visible = true);
+                    DownloadFile(datauri, Application.StartupPath + "\\" + filename, jindu_pb, shuoming_lab);
+                    ZhiXing(() => shuoming_lab.Text = "文件下载完成...");
+                    ZhiXing(() => shuoming_lab.Text = "正在替换文件，请等待...");
+                    File.Delete(path);//删除原有数据：下载完成之后
                     FileInfo fi = new FileInfo(Application.StartupPath + "\\" + filename);
                     fi.CopyTo(Application.StartupPath + "\\data\\" + filename + ".mdb", true);
                     fi.Delete();
-                    shuoming_lab.Text = "文件替换完成，现在可以用了！";
+                    ZhiXing(() => shuoming_lab.Text = "文件替换完成，现在可以用了！");
             }catch(Exception e1){
-            MessageBox.Show("在下载文件的过程中系统出错了，可能原因是您的网络此时连接不到服务器,请您稍后重试！！详细信息："+e1.Message);
+            ZhiXing(() => MessageBox.Show("在下载文件的过程中系统出错了，可能原因是您的网络此时连接不到服务器,请您稍后重试！！详细信息："+e1.Message));
             }
         }
         public void DownloadFile(string URL, string filename,ProgressBar prog, Label label1)
@@ -219,14 +225,14 @@ namespace QLCWinner
             float percent = 0;
             try{
                 HttpWebRequest Myrq = (HttpWebRequest)HttpWebRequest.Create(URL);
-                HttpWebResponse myrp = (HttpWebResponse)Myrq.GetResponse();
+                using HttpWebResponse myrp = (HttpWebResponse)Myrq.GetResponse();
                 long totalBytes = myrp.ContentLength;
                 if (prog != null)
                 {
-                    prog.Maximum = (int)totalBytes;
+                    ZhiXing(() => prog.Maximum = (int)totalBytes);
                 }
-                Stream st = myrp.GetResponseStream();
-                Stream so = new FileStream(filename, FileMode.Create);
+                using Stream st = myrp.GetResponseStream();
+                using Stream so = new FileStream(filename, FileMode.Create);
                 long totalDownloadedByte = 0;
                 byte[] by = new byte[1024];
                 int osize = st.Read(by, 0, (int)by.Length);
@@ -237,15 +243,15 @@ namespace QLCWinner
                     so.Write(by, 0, osize);
                     if (prog != null)
                     {
-                        prog.Value = (int)totalDownloadedByte;
+                        ZhiXing(() => prog.Value = (int)totalDownloadedByte);
                     }
                     osize = st.Read(by, 0, (int)by.Length);
 
                     percent = (float)totalDownloadedByte / (float)totalBytes * 100;
-                    label1.Text = "当前更新进度："+percent.ToString() + "%";
+                    ZhiXing(() => label1.Text = "当前更新进度："+percent.ToString() + "%");
                     System.Windows.Forms.Application.DoEvents();
                 }
-                timer1.Stop();//停止计时函数
+                ZhiXing(() => timer1.Stop());//停止计时函数
                
                 if (filename == "数据")
                 {
@@ -253,7 +259,7 @@ namespace QLCWinner
                     doc.Load("down.xml");
                     string qishu = doc.DocumentElement.ChildNodes[0].InnerText;
                     //升级成功
-                    MessageBox.Show("最新数据下载完成!");
+                    ZhiXing(() => MessageBox.Show("最新数据下载完成!"));
                 }
                 so.Close();
                 st.Close();
@@ -317,7 +323,7 @@ namespace QLCWinner
             }
             catch (Exception e)
             {
-                MessageBox.Show("系统出错了,请联系官方客服QQ：12345678,出错详细信息：" + e.Message);
+                ZhiXing(() => MessageBox.Show("系统出错了,请联系官方客服QQ：12345678,出错详细信息：" + e.Message));
             }
             return isNoNew;
          }

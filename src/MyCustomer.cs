@@ -32,9 +32,9 @@ namespace QLCWinner
             string data = "UserName=" + Uri.EscapeDataString(UserName) + "&Pwd=" + Uri.EscapeDataString(Pwd) + "&LeiXing=" + Uri.EscapeDataString(LeiXing) + "&MyQQ=" + Uri.EscapeDataString(MyQQ);
             byte[] postdata = Encoding.UTF8.GetBytes(data);
             wc.Headers.Add("ContentLength", data.Length.ToString());
-            wc.UploadData("http://www.lottery-portal.example/portal/MyCustomer.aspx", "Post", postdata);
+            wc.UploadData("https://www.lottery-portal.example/portal/MyCustomer.aspx", "Post", postdata);
             XmlDocument xmlDoc = new XmlDocument();
-            xmlDoc.Load("http://www.lottery-portal.example/portal/xml/" + Uri.EscapeDataString(LeiXing)  + "/" + Uri.EscapeDataString(UserName) + ".xml");
+            xmlDoc.Load("https://www.lottery-portal.example/portal/xml/" + Uri.EscapeDataString(LeiXing)  + "/" + Uri.EscapeDataString(UserName) + ".xml");
             DataSet myDs = new DataSet();
             System.IO.StringReader xmlText = new System.IO.StringReader(xmlDoc.InnerXml);
             myDs.ReadXml(xmlText);

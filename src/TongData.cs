@@ -43,7 +43,7 @@ namespace QLCWinner
 
                     string con_str = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= " + path + ";Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;";//连接字符串
                     string sql = "select * from [规律] where [时间] like ?";
-                    OleDbConnection conn = new OleDbConnection(con_str);
+                    using OleDbConnection conn = new OleDbConnection(con_str);
                     conn.Open();
                     OleDbDataAdapter odda = new OleDbDataAdapter(sql, conn);//数据适配器
                     // A leading % with no trailing one matches any year, as long as the stored
@@ -62,7 +62,7 @@ namespace QLCWinner
                     
                     string con_str = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= " + path + ";Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;";//连接字符串
                     string sql = "select * from [规律] where [期号] like ?";
-                    OleDbConnection conn = new OleDbConnection(con_str);
+                    using OleDbConnection conn = new OleDbConnection(con_str);
                     conn.Open();
                     OleDbDataAdapter odda = new OleDbDataAdapter(sql, conn);//数据适配器
                     // Matches the same issue number in every year by its suffix.
@@ -92,7 +92,7 @@ namespace QLCWinner
                     // table throws and ends in the catch below.
                     string sql = "select  [时间] from [规律] order by [编号] desc ";
 
-                    OleDbConnection conn = new OleDbConnection(con_str);
+                    using OleDbConnection conn = new OleDbConnection(con_str);
                     conn.Open();
                     OleDbDataAdapter odda = new OleDbDataAdapter(sql, conn);//数据适配器
                     DataSet ds = new DataSet();//数据集
@@ -147,7 +147,7 @@ namespace QLCWinner
                     string con_str = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= " + path + ";Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;";//连接字符串
                     string sql = "select  [期号] from [规律] order by [编号] desc ";
 
-                    OleDbConnection conn = new OleDbConnection(con_str);
+                    using OleDbConnection conn = new OleDbConnection(con_str);
                     conn.Open();
                     OleDbDataAdapter odda = new OleDbDataAdapter(sql, conn);//数据适配器
                     DataSet ds = new DataSet();//数据集

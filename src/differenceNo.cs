@@ -95,9 +95,9 @@ namespace QLCWinner
                     d.Add(chuhaojiange[index][i]);
                 }
             }
-            if (chuhaochashupuanduan)
+            if (chuhaochashupuanduan && d.Count > 0)
             {
-                // Drops the most recent gap. This throws if no appearance was found.
+                // Drops the most recent gap, if any appearance was found.
                 d.RemoveAt(d.Count - 1);
             }
             for (int i = 0; i < d.Count; i++)

@@ -4,14 +4,16 @@
 my-users pages (www.lottery-portal.example) and the number sharing (www.lottery-share.example).
 
 It is an HTTP proxy on 127.0.0.1: the program reaches it through http_proxy, so the URLs in the
-code stay as they are, and it answers from the request's host and path.
+code stay as they are, and it answers from the request's host and path. The portal answers only
+over https (a CONNECT tunnel), with a certificate from a CA of its own that it makes on its first
+start in tls/ beside this file; Mono trusts it after `cert-sync --user tls/ca.pem`.
 
     python3 server.py DATAFILE [--port 8780]
 
 DATAFILE is the SQLite data file served as the update; gonggao.txt (announcement texts) and
 users.txt (users and their referrers) lie beside this file. Shares are kept in memory.
 """
-import argparse, html, os, re, sqlite3, threading, urllib.parse
+import argparse, html, os, re, sqlite3, ssl, subprocess, threading, urllib.parse
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 
 HERE = os.path.dirname(os.path.abspath(__file__))
@@ -19,7 +21,8 @@ DATAFILE = None
 LOCK = threading.Lock()
 CUSTOMERS = {}  # (LeiXing, UserName) -> XML written by MyCustomer.aspx
 SHARES = {}     # (username, issue) -> posted fields
-SHAREKEYS = "username|issue|no|tj|zs|title|miaoshu|fenxiangneirong|fengxianglianjie|lanno"
+PORTAL = "www.lottery-portal.example"
+TLS = None      # the portal's server context
 
 
 def announcement_page(markers):
@@ -72,8 +75,42 @@ def share_page(s):
                e("fenxiangneirong"), e("fengxianglianjie"), e("fengxianglianjie")))
 
 
+def portal_tls():
+    """The CA (made once, kept in tls/) and the portal's certificate signed by it."""
+    d = os.path.join(HERE, "tls")
+    os.makedirs(d, exist_ok=True)
+    f = lambda n: os.path.join(d, n)
+    run = lambda *a: subprocess.run(["openssl", *a], check=True, capture_output=True)
+    if not os.path.exists(f("ca.pem")):
+        run("req", "-x509", "-newkey", "rsa:2048", "-nodes", "-days", "3650", "-subj", "/CN=QLCWinner stand-in CA",
+            "-keyout", f("ca.key"), "-out", f("ca.tmp"))
+        os.replace(f("ca.tmp"), f("ca.pem"))
+    if not os.path.exists(f("portal.pem")):
+        with open(f("portal.ext"), "w") as e:
+            e.write("subjectAltName=DNS:%s\nextendedKeyUsage=serverAuth\n" % PORTAL)
+        run("req", "-newkey", "rsa:2048", "-nodes", "-subj", "/CN=" + PORTAL, "-keyout", f("portal.key"), "-out", f("portal.csr"))
+        run("x509", "-req", "-days", "3650", "-in", f("portal.csr"), "-CA", f("ca.pem"), "-CAkey", f("ca.key"),
+            "-CAcreateserial", "-extfile", f("portal.ext"), "-out", f("portal.pem"))
+    ctx = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
+    ctx.load_cert_chain(f("portal.pem"), f("portal.key"))
+    return ctx
+
+
 class Handler(BaseHTTPRequestHandler):
     protocol_version = "HTTP/1.1"
+    tls = False  # inside the portal's https tunnel
+
+    def do_CONNECT(self):
+        if self.path.split(":")[0].lower() != PORTAL:
+            return self.send(404, "not found")
+        self.send_response(200, "Connection established")
+        self.end_headers()
+        self.connection = TLS.wrap_socket(self.connection, server_side=True)
+        self.rfile = self.connection.makefile("rb")
+        self.wfile = self.connection.makefile("wb", buffering=0)
+        self.tls, self.close_connection = True, False
+        while not self.close_connection:
+            self.handle_one_request()
 
     def target(self):
         u = urllib.parse.urlsplit(self.path)
@@ -106,7 +143,7 @@ class Handler(BaseHTTPRequestHandler):
             with open(DATAFILE, "rb") as f:
                 return self.send(200, f.read(), "application/octet-stream")
         m = re.fullmatch(r"/portal/xml/(.*)/([^/]*)\.xml", path)
-        if host == "www.lottery-portal.example" and m:
+        if host == PORTAL and self.tls and m:
             with LOCK:
                 xml = CUSTOMERS.get(m.groups())
             return self.send(200, xml, "text/xml; charset=utf-8") if xml else self.send(404, "not found")
@@ -120,7 +157,7 @@ class Handler(BaseHTTPRequestHandler):
     def do_POST(self):
         host, path = self.target()
         data = self.body()
-        if host == "www.lottery-portal.example" and path == "/portal/MyCustomer.aspx":
+        if host == PORTAL and self.tls and path == "/portal/MyCustomer.aspx":
             # MyCustomer escapes each value with Uri.EscapeDataString (UTF-8). Pwd is not checked:
             # sign-in is not rebuilt.
             f = dict(urllib.parse.parse_qsl(data.decode("ascii"), keep_blank_values=True))
@@ -129,9 +166,8 @@ class Handler(BaseHTTPRequestHandler):
                 CUSTOMERS[(kind, user)] = customers_xml(user)
             return self.send(200, "OK")
         if host == "www.lottery-share.example" and path == "/qlcxhq/ShareNo.aspx":
-            # FengXiang joins the raw values (UTF-8, not escaped): split only before its own keys.
-            text = data.decode("utf-8")
-            f = dict(p.split("=", 1) for p in re.split(r"&(?=(?:%s)=)" % SHAREKEYS, text) if "=" in p)
+            # FengXiang URL-encodes each value (UTF-8).
+            f = dict(urllib.parse.parse_qsl(data.decode("utf-8"), keep_blank_values=True))
             with LOCK:
                 SHARES[(f.get("username", ""), f.get("issue", ""))] = f
             return self.send(200, "OK")
@@ -142,12 +178,13 @@ class Handler(BaseHTTPRequestHandler):
 
 
 def main():
-    global DATAFILE
+    global DATAFILE, TLS
     a = argparse.ArgumentParser(description="Stand-in for the vendor's web sites (an HTTP proxy).")
     a.add_argument("datafile", help="the SQLite data file served as the update")
     a.add_argument("--port", type=int, default=8780)
     args = a.parse_args()
     DATAFILE = os.path.abspath(args.datafile)
+    TLS = portal_tls()
     ThreadingHTTPServer(("127.0.0.1", args.port), Handler).serve_forever()
 
 

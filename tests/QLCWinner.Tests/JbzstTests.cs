@@ -77,6 +77,24 @@ namespace QLCWinner.Tests
         }
 
         [Fact]
+        public void EvenPairsSkipTheLastDrawsAndTheLatestGapGoesOnlyIfThereIsOne()
+        {
+            List<int[]> draws = Draws();
+            // Pairs of even numbers that none of the last 3 draws (eight numbers each) holds both of.
+            List<int[]> last = draws.Skip(draws.Count - 3).ToList();
+            int[] even = Enumerable.Range(1, 15).Select(n => 2 * n).ToArray();
+            var expected = even.SelectMany(a => even.Where(b => a < b).Select(b => new[] { a, b }))
+                .Where(p => !last.Any(d => Array.IndexOf(d, p[0], 1) > 0 && Array.IndexOf(d, p[1], 1) > 0));
+            Assert.Equal(expected, new Exclusive().exclusiveEven(DataFileTests.DataPath, 3));
+
+            // A number missing from the last 3 draws has no gap there to drop.
+            int missing = Enumerable.Range(1, 30).First(n => last.All(d => Array.IndexOf(d, n, 1) < 0));
+            differenceNo difference = new differenceNo();
+            difference.difference(DataFileTests.DataPath, 0);
+            Assert.Empty(difference.chuhaochashu(missing - 1, true, 3));
+        }
+
+        [Fact]
         public void ClickingANumberGivesItsGapsNextDrawAndTogetherCounts()
         {
             List<int[]> draws = Draws();

@@ -241,6 +241,10 @@ namespace QLCWinner.Tests
             Timer closer = Closer("FWZH", f =>
             {
                 first = Get<TextBox>(f, "zhfw1_tb").Text + ";" + Get<ComboBox>(f, "zhfw62_cbb").Text;
+                // A range that does not parse is reported and the window stays.
+                Get<TextBox>(f, "zhfw1_tb").Text = "1  2";
+                Invoke(f, "ok_btn_Click", null);
+                Assert.True(f.Visible);
                 for (int g = 1; g <= 6; g++)
                 {
                     Get<TextBox>(f, "zhfw" + g + "_tb").Text = (2 * g - 1) + " " + 2 * g;
@@ -256,6 +260,7 @@ namespace QLCWinner.Tests
                 File.Delete(defaults);
             }
             Assert.Equal("1 2 3 4 5;2", first);
+            Assert.Contains(Messages, m => m.StartsWith("软件出错了"));
             // 1 and 2 with four of 3–10: C(8,4) = 70.
             IEnumerable<string> expected = Enumerable.Range(0, 256).Select(m => Enumerable.Range(3, 8).Where(n => (m >> (n - 3) & 1) == 1).ToList())
                 .Where(l => l.Count == 4).Select(l => "1 2 " + string.Join(" ", l));

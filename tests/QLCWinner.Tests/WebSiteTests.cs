@@ -81,6 +81,16 @@ namespace QLCWinner.Tests
             Control.CheckForIllegalCrossThreadCalls = false;
             h.UpData();
             Assert.Equal(" 软件已是最新版，无需升级！", Get<Label>(h, "shuoming_lab").Text);
+
+            // A newer file whose download fails leaves the data file as it was.
+            File.WriteAllText("down.xml", "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<down>\n  <qishu>" + (latest - 1) + "</qishu>\n</down>\n");
+            h.path = Path.GetFullPath("更新测试.mdb");
+            File.WriteAllText(h.path, "旧数据");
+            h.datauri = h.datauri + "不存在.mdb";
+            ClosingMessageBoxes(() => h.UpData());
+            Assert.Equal("旧数据", File.ReadAllText(h.path));
+            File.Delete(h.path);
+            h.Dispose();
         }
 
         [Fact]
@@ -107,6 +117,7 @@ namespace QLCWinner.Tests
             f.myno_txt.Text = "01 02 03 04 05 06 07 08\r\n03 05 09 11 17 21 25 30";
             f.mytj_txt.Text = "1.条件选号(12红:2-3)+2注";
             Call(f, "FengXiang_Load");
+            Get<TextBox>(f, "miaoshu_txt").Text = "A&B=C+D 100%";
             ClosingMessageBoxes(() => Call(f, "button1_Click"));
             string link = "http://www.lottery-share.example/qlcxhq/ShareNo/zhangsan/2016061.htm";
             Assert.Equal("分享地址：" + link, Get<Label>(f, "log_lab").Text);
@@ -114,6 +125,7 @@ namespace QLCWinner.Tests
             Assert.Contains("01 02 03 04 05 06 07 08\r\n03 05 09 11 17 21 25 30", page);
             Assert.Contains("1.条件选号(12红:2-3)+2注", page);
             Assert.Contains("我的七乐彩2016061期号码分享！", page);
+            Assert.Contains(WebUtility.HtmlEncode("A&B=C+D 100%"), page);
             f.Dispose();
         }
     }
