@@ -76,13 +76,14 @@ def share_page(s):
 
 
 def portal_tls():
-    """The CA (made once, kept in tls/) and the portal's certificate signed by it."""
+    """The CA (made once, kept in tls/) and the portal's certificate signed by it. The CA's name is new
+    each time, so cert-sync, which keeps one certificate a name, takes it over an older one."""
     d = os.path.join(HERE, "tls")
     os.makedirs(d, exist_ok=True)
     f = lambda n: os.path.join(d, n)
     run = lambda *a: subprocess.run(["openssl", *a], check=True, capture_output=True)
     if not os.path.exists(f("ca.pem")):
-        run("req", "-x509", "-newkey", "rsa:2048", "-nodes", "-days", "3650", "-subj", "/CN=QLCWinner stand-in CA",
+        run("req", "-x509", "-newkey", "rsa:2048", "-nodes", "-days", "3650", "-subj", "/CN=QLCWinner stand-in CA " + os.urandom(4).hex(),
             "-keyout", f("ca.key"), "-out", f("ca.tmp"))
         os.replace(f("ca.tmp"), f("ca.pem"))
     if not os.path.exists(f("portal.pem")):
