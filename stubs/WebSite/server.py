@@ -77,7 +77,7 @@ def share_page(s):
 
 def portal_tls():
     """The CA (made once, kept in tls/) and the portal's certificate signed by it. The CA's name is new
-    each time, so cert-sync, which keeps one certificate a name, takes it over an older one."""
+    each time: cert-sync keeps one certificate a name, so it adds a new CA beside an older one."""
     d = os.path.join(HERE, "tls")
     os.makedirs(d, exist_ok=True)
     f = lambda n: os.path.join(d, n)
