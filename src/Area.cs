@@ -12,7 +12,7 @@ namespace QLCWinner
         public string areaRoute(int[] red)
         {
             int[] AreaOneNum = { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10 };
-            int[] AreaTowNum = { 11, 12, 13, 14, 15, 16, 17, 18, 19, 20 };
+            int[] AreaTwoNum = { 11, 12, 13, 14, 15, 16, 17, 18, 19, 20 };
             int[] AreaThreeNum = { 21, 22, 23, 24, 25, 26, 27, 28, 29, 30 };
             int a = 0, b = 0, c = 0;
             List<int> newred = new List<int>();
@@ -34,9 +34,9 @@ namespace QLCWinner
             //第二区间
             for (int i = 0; i < newred.Count; i++)
             {
-                for (int j = 0; j < AreaTowNum.Length; j++)
+                for (int j = 0; j < AreaTwoNum.Length; j++)
                 {
-                    if (newred[i] == AreaTowNum[j])
+                    if (newred[i] == AreaTwoNum[j])
                     {
                         b++;
                     }

@@ -20,53 +20,53 @@ namespace QLCWinner
             {
                 newred.Add(red[i]);
             }
-            int[] Num14 = { 1, 2, 3, 4, 5 };
-            int[] Num69 = { 6, 7, 8, 9, 10 };
-            int[] Num1014 = { 11, 12, 13, 14, 15 };
-            int[] Num1419 = { 16, 17, 18, 19, 20 };
-            int[] NUm1924 = { 21, 22, 23, 24, 25 };
-            int[] NUm2429 = { 26, 27, 28, 29, 30 };
+            int[] Num1To5 = { 1, 2, 3, 4, 5 };
+            int[] Num6To10 = { 6, 7, 8, 9, 10 };
+            int[] Num11To15 = { 11, 12, 13, 14, 15 };
+            int[] Num16To20 = { 16, 17, 18, 19, 20 };
+            int[] Num21To25 = { 21, 22, 23, 24, 25 };
+            int[] Num26To30 = { 26, 27, 28, 29, 30 };
 
             for (int i = 0; i < newred.Count; i++)
             {
-                for (int j = 0; j < Num14.Length; j++)
+                for (int j = 0; j < Num1To5.Length; j++)
                 {
-                    if (newred[i] == Num14[j])
+                    if (newred[i] == Num1To5[j])
                     {
                         numzero++;
                     }
                 }
-                for (int j = 0; j < Num69.Length; j++)
+                for (int j = 0; j < Num6To10.Length; j++)
                 {
-                    if (newred[i] == Num69[j])
+                    if (newred[i] == Num6To10[j])
                     {
                         numone++;
                     }
                 }
-                for (int j = 0; j < Num1014.Length; j++)
+                for (int j = 0; j < Num11To15.Length; j++)
                 {
-                    if (newred[i] == Num1014[j])
+                    if (newred[i] == Num11To15[j])
                     {
                         numtwo++;
                     }
                 }
-                for (int j = 0; j < Num1419.Length; j++)
+                for (int j = 0; j < Num16To20.Length; j++)
                 {
-                    if (newred[i] == Num1419[j])
+                    if (newred[i] == Num16To20[j])
                     {
                         numthree++;
                     }
                 }
-                for (int j = 0; j < NUm1924.Length; j++)
+                for (int j = 0; j < Num21To25.Length; j++)
                 {
-                    if (newred[i] == NUm1924[j])
+                    if (newred[i] == Num21To25[j])
                     {
                         numfour++;
                     }
                 }
-                for (int j = 0; j < NUm2429.Length; j++)
+                for (int j = 0; j < Num26To30.Length; j++)
                 {
-                    if (newred[i] == NUm2429[j])
+                    if (newred[i] == Num26To30[j])
                     {
                         numfive++;
                     }

@@ -5,7 +5,7 @@ namespace QLCWinner
     class EvenThanOdd
     {
         //取得偶数个数与奇数个数
-        public int eventhanollCount(int[] a)
+        public int eventhanoddCount(int[] a)
         {
             // a must hold at least eight numbers; only a[0]..a[7] are read, so extra entries are
             // ignored and fewer throw.

@@ -20,18 +20,18 @@ namespace QLCWinner
             string strSql = "select [红球1],[红球2],[红球3],[红球4],[红球5],[红球6],[红球7],[特选号码] from [QLC] order by [期号] asc";
             List<int> no = readAllRed.GetRedAllNo(path, strSql);
             int exNo = no.Count;
-            int[] oddCountArr = new int[] { 2, 4, 6, 8, 10, 12, 14, 16, 18, 20, 22, 24, 26, 28, 30 };
-            for (int i = 0; i < oddCountArr.Length; i++)
+            int[] evenNoArr = new int[] { 2, 4, 6, 8, 10, 12, 14, 16, 18, 20, 22, 24, 26, 28, 30 };
+            for (int i = 0; i < evenNoArr.Length; i++)
             {
                 //去除重复号码
-                for (int j = 0; j < oddCountArr.Length; j++)
+                for (int j = 0; j < evenNoArr.Length; j++)
                 {
                     // Requiring i < j keeps each unordered pair once and never pairs a number with
                     // itself.
                     if (i < j)
                     {
                         bool extime = false;
-                        int[] extimeArr = { oddCountArr[i], oddCountArr[j] };
+                        int[] extimeArr = { evenNoArr[i], evenNoArr[j] };
                         //去除最后一期中的号码
                         for (int k = 0; k < zjs; k++)
                         {

@@ -29,7 +29,7 @@ namespace QLCWinner
             loading.Show();
             ReadAllRed readallred = new ReadAllRed();
             List<int> redlist = new List<int>();
-            List<int> exciting = new List<int>();
+            List<int> qihao = new List<int>();
             if (danmaqishu_cb.Text == "所有")
             {
                 // Each draw row yields eight numbers: the seven red balls followed by the special
@@ -37,9 +37,9 @@ namespace QLCWinner
                 // that stride must change together.
                 redlist = readallred.GetRedAllNo(path, "select [红球1],[红球2],[红球3],[红球4],[红球5],[红球6],[红球7],[特选号码] from [QLC] order by [期号] asc");
                 // The issue list is read by a separate query with the same ordering, so
-                // exciting[num] is taken to be the issue of the num-th block of eight in redlist.
+                // qihao[num] is taken to be the issue of the num-th block of eight in redlist.
                 // Any change to one query's order or filter must be mirrored in the other.
-                exciting = readallred.GetRedAllNo(path, "select [期号] from [QLC] order by [期号] asc");
+                qihao = readallred.GetRedAllNo(path, "select [期号] from [QLC] order by [期号] asc");
             }
             else
             {
@@ -52,7 +52,7 @@ namespace QLCWinner
                 // column therefore run from newest to oldest here, but from oldest to newest in
                 // the "所有" branch.
                 redlist = readallred.GetRedAllNo(path, "select top " + topCount.ToString() + " [红球1],[红球2],[红球3],[红球4],[红球5],[红球6],[红球7],[特选号码] from [QLC] order by [期号] desc");
-                exciting = readallred.GetRedAllNo(path, "select top " + topCount.ToString() + " [期号] from [QLC] order by [期号] desc");
+                qihao = readallred.GetRedAllNo(path, "select top " + topCount.ToString() + " [期号] from [QLC] order by [期号] desc");
             }
             
             // three_rb, four_rb and five_rb select groups of five, six and seven numbers
@@ -92,7 +92,7 @@ namespace QLCWinner
                                                 if (samecount.samecountValue(intList, dan) == 5)
                                                 {
                                                     numcount++;
-                                                    issue = issue + exciting[num].ToString() + " ";
+                                                    issue = issue + qihao[num].ToString() + " ";
                                                 }
                                         }
                                         dr["胆码号"] = danmahao;
@@ -145,7 +145,7 @@ namespace QLCWinner
                                                     if (samecount.samecountValue(intList, dan) == 6)
                                                     {
                                                         numcount++;
-                                                        issue = issue + exciting[num].ToString() + " ";
+                                                        issue = issue + qihao[num].ToString() + " ";
                                                     }
                                             }
                                             dr["胆码号"] = danmahao;
@@ -198,7 +198,7 @@ namespace QLCWinner
                                                         if (samecount.samecountValue(intList, dan) == 7)
                                                         {
                                                             numcount++;
-                                                            issue = issue + exciting[num].ToString() + " ";
+                                                            issue = issue + qihao[num].ToString() + " ";
                                                         }
                                                 }
                                                 dr["胆码号"] = danmahao;
@@ -257,18 +257,18 @@ namespace QLCWinner
                 DataRow dr = dt.NewRow();
                 ReadAllRed readallred = new ReadAllRed();
                 List<int> redlist = new List<int>();
-                List<int> exciting = new List<int>();
+                List<int> qihao = new List<int>();
                 if (danmaqishu_cb.Text == "所有")
                 {
                     redlist = readallred.GetRedAllNo(path, "select [红球1],[红球2],[红球3],[红球4],[红球5],[红球6],[红球7],[特选号码] from [QLC] order by [期号] asc");
-                    exciting = readallred.GetRedAllNo(path, "select [期号] from [QLC] order by [期号] asc");
+                    qihao = readallred.GetRedAllNo(path, "select [期号] from [QLC] order by [期号] asc");
                 }
                 else
                 {
                     int topCount;
                     int.TryParse(danmaqishu_cb.Text, out topCount);
                     redlist = readallred.GetRedAllNo(path, "select top " + topCount.ToString() + " [红球1],[红球2],[红球3],[红球4],[红球5],[红球6],[红球7],[特选号码] from [QLC] order by [期号] desc");
-                    exciting = readallred.GetRedAllNo(path, "select top " + topCount.ToString() + " [期号] from [QLC] order by [期号] desc");
+                    qihao = readallred.GetRedAllNo(path, "select top " + topCount.ToString() + " [期号] from [QLC] order by [期号] desc");
                 }
                 
                 for (int num = 0; num < (redlist.Count / 8); num++)
@@ -280,7 +280,7 @@ namespace QLCWinner
                     if (yuanstr.Count == samecount.samecountValue(intList, jiema))
                     {
                         jli++;
-                        jieqi = jieqi + exciting[num].ToString() + " ";
+                        jieqi = jieqi + qihao[num].ToString() + " ";
                     }
                 }
                 dr["胆码号"] = danma;

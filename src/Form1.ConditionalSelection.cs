@@ -42,7 +42,7 @@ namespace QLCWinner
                     if (ojbqy_cb.Checked)
                     {
                         string oujibi = oujibi_tb.Text;
-                        tiaojian.Add(r => oujibi.Contains(new EvenThanOdd().eventhanollCount(r).ToString()));
+                        tiaojian.Add(r => oujibi.Contains(new EvenThanOdd().eventhanoddCount(r).ToString()));
                         rongcuo.Add(ojbrc_cb.Checked);
                         shuoming.Add("偶奇比:" + oujibi);
                     }

@@ -23,17 +23,17 @@ namespace QLCWinner
                 if (int.Parse(znqs_cb.Text) >= 3)
                 {
                     string newconstr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= " + path + ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD;";
-                    using OleDbConnection delcon = new OleDbConnection(newconstr);
-                    delcon.Open();
+                    using OleDbConnection conn = new OleDbConnection(newconstr);
+                    conn.Open();
                     // Sorting by [编号] descending makes TOP N select the N most recent draws. If
                     // the table holds fewer rows than N, fewer values reach each list.
                     string strcom = "select top " + znqs_cb.Text + " * from [规律] order by [编号] desc";
-                    OleDbDataAdapter myda = new OleDbDataAdapter(strcom, delcon);
+                    OleDbDataAdapter myda = new OleDbDataAdapter(strcom, conn);
                     DataSet ds = new DataSet();
                     myda.Fill(ds);
                     // Fill has already copied the rows into ds, so everything below works from
                     // memory with the connection closed.
-                    delcon.Close();
+                    conn.Close();
 
                     List<string> a3s2hqy = new List<string>();
                     for (Int32 i = 0; i < ds.Tables[0].Rows.Count; i++)

@@ -153,8 +153,8 @@ namespace QLCWinner
             Control.CheckForIllegalCrossThreadCalls = false; //设置检查形式
                
                 System.Threading.ThreadStart ts = new ThreadStart(UpData); //使用ThreadStart
-                System.Threading.Thread tttt = new System.Threading.Thread(ts);
-                tttt.Start();
+                System.Threading.Thread updateThread = new System.Threading.Thread(ts);
+                updateThread.Start();
            
         }
      

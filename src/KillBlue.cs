@@ -21,10 +21,10 @@ namespace QLCWinner
             {
                 List.Add(Arr[i]);
             }
-            int Count = killblueValue(blue, issue);
+            int killValue = killblueValue(blue, issue);
             for (int j = 0; j < List.Count; j++)
             {
-                if (List[j] == Count)
+                if (List[j] == killValue)
                 {
                     value++;
                 }

@@ -215,7 +215,7 @@ namespace QLCWinner
                 tongchuhao(red, 2),
                 tongchuhao(red, 3),
                 new FourNo().fournoCount(red),
-                new EvenThanOdd().eventhanollCount(red).ToString(),
+                new EvenThanOdd().eventhanoddCount(red).ToString(),
                 new Area().areaRoute(red)
             };
         }

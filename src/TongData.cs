@@ -100,42 +100,39 @@ namespace QLCWinner
 
                     //查询对应期数
 
-                    string r = ds.Tables[0].Rows[0]["时间"].ToString();
-                    DateTime ee = Convert.ToDateTime(r);
-                    string ff = "";
+                    DateTime lastDate = Convert.ToDateTime(ds.Tables[0].Rows[0]["时间"].ToString());
+                    string nextDate = "";
 
                     // Draws fall on Monday, Wednesday and Friday, so the next draw is two days
                     // after a Monday or Wednesday and three days after a Friday.
-                    if (ee.DayOfWeek == DayOfWeek.Monday || ee.DayOfWeek == DayOfWeek.Wednesday)
+                    if (lastDate.DayOfWeek == DayOfWeek.Monday || lastDate.DayOfWeek == DayOfWeek.Wednesday)
                     {
-                        DateTime aa = ee.AddDays(2);
-                        ff = aa.ToShortDateString();
+                        nextDate = lastDate.AddDays(2).ToShortDateString();
                     }
-                    else if (ee.DayOfWeek == DayOfWeek.Friday)
+                    else if (lastDate.DayOfWeek == DayOfWeek.Friday)
                     {
-                        DateTime aa = ee.AddDays(3);
-                        ff = aa.ToShortDateString();
+                        nextDate = lastDate.AddDays(3).ToShortDateString();
                     }
-                    DateTime date = System.Convert.ToDateTime(ff);
-                    string rr = (date.Month).ToString();
-                    string rr2 = Convert.ToDateTime(ff).Day.ToString();
+                    DateTime date = System.Convert.ToDateTime(nextDate);
+                    string yue = (date.Month).ToString();
+                    string ri = Convert.ToDateTime(nextDate).Day.ToString();
                     // Month and day are padded to two digits to match the stored text, e.g. 3 and
                     // 5 give "03-05".
-                    if (rr.Length == 1)
+                    if (yue.Length == 1)
                     {
-                        rr = "0" + rr;
+                        yue = "0" + yue;
                     }
-                    if (rr2.Length == 1)
+                    if (ri.Length == 1)
                     {
-                        rr2 = "0" + rr2;
+                        ri = "0" + ri;
                     }
-                    string rr3 = rr + "-" + rr2;
+                    string yue_ri = yue + "-" + ri;
 
                     string ss = "select * from [规律] where [时间] like ?";
                     // Reuses the open connection before closing it, so both queries share one
                     // session.
                     OleDbDataAdapter odda2 = new OleDbDataAdapter(ss, conn);//数据适配器
-                    odda2.SelectCommand.Parameters.AddWithValue("@shijian", "%" + rr3);
+                    odda2.SelectCommand.Parameters.AddWithValue("@shijian", "%" + yue_ri);
                     DataSet ds2 = new DataSet();//数据集
                     odda2.Fill(ds2);//填充数据集
                     conn.Close();

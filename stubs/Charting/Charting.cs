@@ -36,7 +36,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class DataPoint
     {
-        public string Label { get; set; }
+        public string AxisLabel { get; set; }
         public double YValue { get; set; }
     }
 
@@ -44,7 +44,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         public void AddXY(object xValue, double yValue)
         {
-            Add(new DataPoint { Label = xValue.ToString(), YValue = yValue });
+            Add(new DataPoint { AxisLabel = xValue.ToString(), YValue = yValue });
         }
     }
 
@@ -112,7 +112,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 {
                     g.DrawString(p.YValue.ToString(), Font, Brushes.Black, x - 6, y - 14);
                 }
-                g.DrawString(p.Label, Font, Brushes.Black, x - 6, plot.Bottom + 2);
+                g.DrawString(p.AxisLabel, Font, Brushes.Black, x - 6, plot.Bottom + 2);
             }
         }
     }

@@ -13,16 +13,16 @@ namespace QLCWinner.Tests
 {
     public class DialogsTests
     {
-        const BindingFlags Si = BindingFlags.NonPublic | BindingFlags.Instance;
+        const BindingFlags NonPublicInstance = BindingFlags.NonPublic | BindingFlags.Instance;
 
         static object Get(object o, string name)
         {
-            return o.GetType().GetField(name, Si).GetValue(o);
+            return o.GetType().GetField(name, NonPublicInstance).GetValue(o);
         }
 
         static void Call(object o, string name)
         {
-            o.GetType().GetMethod(name, Si).Invoke(o, new object[] { null, EventArgs.Empty });
+            o.GetType().GetMethod(name, NonPublicInstance).Invoke(o, new object[] { null, EventArgs.Empty });
         }
 
         static void Sql(string file, string sql)
@@ -142,7 +142,7 @@ namespace QLCWinner.Tests
             File.Copy(DataFileTests.DataPath.Replace('\\', '/'), file, true);
             Sql(file, "update [预测信息] set [和值]='1 2 3', [红杀]='' where [期号]='最新一期'; update [预测信息] set [和值]='9 9' where [期号]='2016060'");
             YCXX ycxx = new YCXX();
-            ycxx.GetType().GetField("path", Si).SetValue(ycxx, file);
+            ycxx.GetType().GetField("path", NonPublicInstance).SetValue(ycxx, file);
             ycxx.Show();
             DataTable tb = (DataTable)((DataGridView)Get(ycxx, "yuce_dgv")).DataSource;
             ycxx.Close();

@@ -88,7 +88,7 @@ namespace QLCWinner.Tests
             Invoke(form, "htj_btn_Click", null);
             DataTable rules = Sql("select * from (select 期号,总数和 from 规律 order by 期号 desc limit 12) order by 期号");
             DataPointCollection points = Get<Chart>(form, "hq_chart").Series[0].Points;
-            Assert.Equal(Col(rules, "期号"), points.Select(p => p.Label));
+            Assert.Equal(Col(rules, "期号"), points.Select(p => p.AxisLabel));
             Assert.Equal(Col(rules, "总数和"), points.Select(p => p.YValue.ToString()));
             // An N(M) rule plots N; 同出号次数最大 holds eight values and is refused.
             Get<ComboBox>(form, "glmc_cbb").Text = "红杀";
