@@ -11,10 +11,6 @@ using QLCWinner.Properties;
 
 
 using System.Linq; //引入linq命名空间
-using System.Text;
-using System.Data;
-using System.Windows.Forms;
-using System.Diagnostics;
 using System.Management;
 
 namespace QLCWinner

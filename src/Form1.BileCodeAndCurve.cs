@@ -19,7 +19,6 @@ namespace QLCWinner
 
 
             SameCount samecount = new SameCount();
-            List<int> jiemalist = new List<int>();
             DataTable dt = new DataTable();
             dt.Columns.Add("胆码号");
             dt.Columns.Add("出现次数");
@@ -323,8 +322,7 @@ namespace QLCWinner
                 // Any "]" inside the rule name is doubled so the name stays inside the bracketed
                 // column identifier. Other characters are passed through as they are.
                 string sql = "select [" + glmc_cbb.Text.Trim().Replace("]", "]]") + "] from [规律] order by [期号] asc";
-                List<int> rules = readallred.GetGuiLv(path, sql);
-                chartdisplay(hq_chart, rules, 0);
+                chartdisplay(hq_chart, readallred.GetGuiLv(path, sql), 0);
             }
             catch
             {

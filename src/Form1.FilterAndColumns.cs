@@ -31,11 +31,11 @@ namespace QLCWinner
                 List<string> buchushu = new List<string>();
                 for (int i = 0; i < chuhao_txt.Text.Trim().Split(' ').Length; i++)
                 {
-                    chushu.Add(chuhao_txt.Text.Trim().Split(' ')[i].ToString());
+                    chushu.Add(chuhao_txt.Text.Trim().Split(' ')[i]);
                 }
                 for (int i = 0; i < buchuhao_txt.Text.Trim().Split(' ').Length; i++)
                 {
-                    buchushu.Add(buchuhao_txt.Text.Trim().Split(' ')[i].ToString());
+                    buchushu.Add(buchuhao_txt.Text.Trim().Split(' ')[i]);
                 }
 
                 // Split always returns at least one element, so both counts are at least 1 even

@@ -518,8 +518,7 @@ namespace QLCWinner
                 this.gj_lb.Text = "共计：" + this.allno_dgv.Rows.Count + " 条数据符合条件!";
                 // The step number, position, range and remaining count are recorded so the
                 // sequence of filters can be reviewed.
-                string quan=bushu+".位筛选("+this.weishaixuan_cb.Text+"位, 范围:"+this.weishaixuan_txt.Text+")+" + this.allno_dgv.Rows.Count.ToString() + "注";
-                SaveResult(quan);
+                SaveResult(bushu+".位筛选("+this.weishaixuan_cb.Text+"位, 范围:"+this.weishaixuan_txt.Text+")+" + this.allno_dgv.Rows.Count.ToString() + "注");
             }
             catch
             {
@@ -535,8 +534,7 @@ namespace QLCWinner
         {
             ToolTip tp1 = new ToolTip();
             //工具提示标题
-            string str1 = "此处列表显示鼠标单击区域数字在最新100期内，总计出现次数、最小差距、最大差距、目前差距、平均差距以及差距集合！";
-            tp1.ToolTipTitle = str1;
+            tp1.ToolTipTitle = "此处列表显示鼠标单击区域数字在最新100期内，总计出现次数、最小差距、最大差距、目前差距、平均差距以及差距集合！";
             //是否规则气泡框
             tp1.IsBalloon = true;
             //指定不论控件是否获得焦点，都显示工具提示
@@ -553,8 +551,7 @@ namespace QLCWinner
         {
             ToolTip tp1 = new ToolTip();
             //工具提示标题
-            string str1 = "此处列表显示鼠标单击区域数字上期出现后，其他数字下期出现的次数!如：单击1后,列表中2对应是次数为4,则说明在最近的100(默认是100,可自己设定期数)期内,上期出现1，下期又出现2的次数是4";
-            tp1.ToolTipTitle = str1;
+            tp1.ToolTipTitle = "此处列表显示鼠标单击区域数字上期出现后，其他数字下期出现的次数!如：单击1后,列表中2对应是次数为4,则说明在最近的100(默认是100,可自己设定期数)期内,上期出现1，下期又出现2的次数是4";
             //是否规则气泡框
             tp1.IsBalloon = true;
 
@@ -668,8 +665,7 @@ namespace QLCWinner
         {
             ToolTip tp1 = new ToolTip();
             //工具提示标题
-            string str1 = "此处列表显示鼠标单击区域数字和其他数字(1-30)一起出现的次数!如：单击1后,列表中2对应是次数为4,则说明在最近的100(默认是100,可自己设定期数)期内,1和2一起出现的次数是4";
-            tp1.ToolTipTitle = str1;
+            tp1.ToolTipTitle = "此处列表显示鼠标单击区域数字和其他数字(1-30)一起出现的次数!如：单击1后,列表中2对应是次数为4,则说明在最近的100(默认是100,可自己设定期数)期内,1和2一起出现的次数是4";
             //是否规则气泡框
             tp1.IsBalloon = true;
             //指定不论控件是否获得焦点，都显示工具提示

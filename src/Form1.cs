@@ -477,8 +477,7 @@ namespace QLCWinner
                 // OverflowException if it is outside the Int32 range; the catch closes the loading
                 // window and says so. The value is passed as is to JBZST, so a zero or negative
                 // count reaches it unchanged.
-                int count = int.Parse(jbzstzj_tb.Text);
-                JBZST(count);
+                JBZST(int.Parse(jbzstzj_tb.Text));
                 loading.Close();
             }
             catch (Exception ee)

@@ -205,7 +205,7 @@ namespace QLCWinner
                 myChartArea.AxisX.Minimum = 0.0;
                 myChartArea.AxisX.MajorGrid.Enabled = false;
                 myChartArea.AxisY.MajorGrid.Enabled = false;
-                System.Windows.Forms.DataVisualization.Charting.Series mySeries = new System.Windows.Forms.DataVisualization.Charting.Series(); ;
+                System.Windows.Forms.DataVisualization.Charting.Series mySeries = new System.Windows.Forms.DataVisualization.Charting.Series();
                 mySeries.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Column;
                 mySeries.Palette = System.Windows.Forms.DataVisualization.Charting.ChartColorPalette.Bright;
 

@@ -235,7 +235,7 @@ namespace QLCWinner
                 using Stream so = new FileStream(filename, FileMode.Create);
                 long totalDownloadedByte = 0;
                 byte[] by = new byte[1024];
-                int osize = st.Read(by, 0, (int)by.Length);
+                int osize = st.Read(by, 0, by.Length);
                 while (osize > 0)
                 {
                     totalDownloadedByte = osize + totalDownloadedByte;
@@ -245,9 +245,9 @@ namespace QLCWinner
                     {
                         ZhiXing(() => prog.Value = (int)totalDownloadedByte);
                     }
-                    osize = st.Read(by, 0, (int)by.Length);
+                    osize = st.Read(by, 0, by.Length);
 
-                    percent = (float)totalDownloadedByte / (float)totalBytes * 100;
+                    percent = (float)totalDownloadedByte / totalBytes * 100;
                     ZhiXing(() => label1.Text = "当前更新进度："+percent.ToString() + "%");
                     System.Windows.Forms.Application.DoEvents();
                 }
@@ -314,7 +314,7 @@ namespace QLCWinner
                 string lastxqishu = webdoc.DocumentElement.ChildNodes[0].InnerText;//XML服务器上的日期
                 if (Int64.Parse(qishu) < Int64.Parse(lastxqishu))//判断数据日期的最新时间
                 {
-                    isNoNew = true; ;//需要升级
+                    isNoNew = true;//需要升级
                     //否则是最新文件返回值为假
                     doc.DocumentElement.ChildNodes[0].InnerText = lastxqishu;
                     doc.Save("down.xml");

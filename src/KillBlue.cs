@@ -37,9 +37,7 @@ namespace QLCWinner
             // The last decimal digit of issue, so 2015123 gives 3. A negative issue whose last
             // char is a digit still works, because only that char is read.
             int issueb0 = Convert.ToInt32(issue.ToString().Substring(issue.ToString().Length - 1));
-            int sum = blue + issueb0;
-
-            return sum;
+            return blue + issueb0;
         }
 
      
@@ -212,7 +210,7 @@ namespace QLCWinner
         {
             int value = 0;
             // The last character of date must be a digit, or int.Parse throws.
-            int shijiantongwei = int.Parse(date.ToString().Substring(date.ToString().Length - 1, 1));
+            int shijiantongwei = int.Parse(date.Substring(date.Length - 1, 1));
 
             if (blue == shijiantongwei || blue - shijiantongwei == 10)
             {

@@ -91,9 +91,8 @@ namespace QLCWinner
 
         private void News_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // 0x90000 is AW_HIDE | AW_BLEND (65536 + 524288), so the window fades out over 1000 ms
-            // before it closes.
-            AnimateWindow(base.Handle,1000, 0x90000);
+            // AW_HIDE | AW_BLEND: the window fades out over 1000 ms before it closes.
+            AnimateWindow(base.Handle,1000, AW_HIDE | AW_BLEND);
         }
 
         private void biaoti_lb_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -78,7 +78,7 @@ namespace QLCWinner
             row1[guilvming] = "总计";
             row1["中奖次数"] = totalzhumgjiang.ToString();
             row1["总共预测次数"] = zongshu.ToString();
-            double a1 = Convert.ToDouble(totalzhumgjiang.ToString());
+            double a1 = Convert.ToDouble(totalzhumgjiang);
 
             row1["中奖率%"] = a1 * 100 / zongshu;
 
