@@ -168,7 +168,7 @@ namespace QLCWinner
             csgl.path = path;
             //多选规律
             List<string> xz_list = zidingyi.XuanZeGuiLv;
-            // If nothing was picked, the grid is left unchanged and no loading form is shown.
+            // If the picker was closed without 确定, the grid is left unchanged and no loading form is shown.
             if (xz_list.Count > 0)
             {
                 Loading loading = new Loading();
@@ -363,7 +363,7 @@ namespace QLCWinner
             csgl.path = path;
             //多选规律
             List<string> xz_list = zidingyi.XuanZeGuiLv;
-            // If nothing was picked, the grid is left unchanged.
+            // If the picker was closed without 确定, the grid is left unchanged.
             if (xz_list.Count > 0)
             {
                 Loading loading = new Loading();

@@ -45,8 +45,8 @@ namespace QLCWinner
                     // the extremes after the sort. For example, 5, 7, 8, 9, 12 becomes 7, 8, 9, so
                     // the range is 7 to 9.
                     a3s2hqy.Sort();
-                    // With only two rows, these two removals empty the list and Min throws. The
-                    // catch then shows the minimum-count message.
+                    // With only two rows, these two removals empty the list and Min gives null; the
+                    // 总数和 list below then throws, and the catch shows the minimum-count message.
                     a3s2hqy.RemoveAt(0);
                     a3s2hqy.RemoveAt(a3s2hqy.Count - 1);
                     // Each statistic checks its range box and unchecks the paired box, so the

@@ -20,8 +20,9 @@ namespace QLCWinner
         public DateTime StartDate;
         public DateTime EndDate;
         /// <summary>
-        /// biaoti and neirong start as empty strings. The other strings here stay null until they
-        /// are assigned, and datapath and path are assigned in the constructor.
+        /// biaoti and neirong start as empty strings and xmluri as the update address. The other
+        /// strings here stay null until they are assigned, and datapath and path are assigned in the
+        /// constructor.
         /// </summary>
         public string version, biaoti = "", neirong = "", path, xmluri = "http://update.example/my/qlcxhq/down.xml", datapath, gonggao;
 
@@ -35,8 +36,8 @@ namespace QLCWinner
         /// </summary>
         public int bushu = 1, killblue, gonggaoindex;
         /// <summary>
-        /// These lists start as null and are not created anywhere in this file. They must be filled
-        /// before any code reads them.
+        /// These lists start as null; of them only IssueNoList is assigned in this file, in
+        /// Form1_Load. They must be filled before any code reads them.
         /// </summary>
         public List<int> IssueNoList, RedList, BlueList, Qwqsgs, Qwtqsgs, Xtrqsgs, Szh, Xsdw, Seh,
        Zs, Hz, Wq, Ojb, Qjb, Zsh, Dh, Dl, Hzslh, Hs, Ls, Tw, Tchcszd, Tchcszx, Rhlhb, LJob, LDxb, LQwqshsl, LQwtqshsl, LSchssl, LQwtqsl, LXtrqsl, LQhtwsl, LSjtwsl;

@@ -93,8 +93,8 @@ namespace QLCWinner
                 lq.Add(issueb0 + 2);
             }
             // Takes the second character of blue + 16. For blue 5 that is 21, giving 1. A blue of
-            // 84 or more yields three digits and still reads the middle one, and a negative blue
-            // may hit "-".
+            // 84 or more yields three digits and still reads the middle one, and a blue from -16
+            // to -7 yields one character and throws.
             int geweihe = Convert.ToInt32((blue + 16).ToString().Substring(1, 1));
             lq.Add(geweihe);
             //去重
